@@ -2,7 +2,6 @@ using ChoiceTech.Halcon.Control;
 
 using System;
 using System.Windows.Forms;
-using VisionControls;
 
 namespace ZenviNo
 {

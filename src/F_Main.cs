@@ -1,5 +1,4 @@
 using HalconDotNet;
-using GarreTor.ZalveTor;
 using Garretor.ZalveTor;
 using Garretor.ZalveTor.Properties;
 using ZenviNo;

@@ -1,6 +1,4 @@
 using ChoiceTech.Halcon.Control;
-using JulyObject;
-using Garretor.Logging.Services;
 using ZenviNo;
 using System;
 using System.Drawing;
@@ -14,7 +12,7 @@ namespace ZenviNo
     /// the check. It picks the pane host and the per-pane setting key according to the active
     /// multi-pane layout.
     /// </summary>
-    public class MainUIOperate
+    public partial class MainUIOperate
     {
 
 

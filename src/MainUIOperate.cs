@@ -13,7 +13,7 @@ namespace ZenviNo
     /// static M_instance of the view classes. Apart from the C_KTvision reference, the class keeps
     /// no state.
     /// </summary>
-    public class MainUIOperate
+    public partial class MainUIOperate
     {
         /// <summary>
         /// This is used only to print the error message when SelectHWshowImage fails.
@@ -23,6 +23,31 @@ namespace ZenviNo
         public MainUIOperate(C_KTvision c_KTvision )
         {
             this.c_KTvision = c_KTvision;
+        }
+
+        /// <summary>
+        /// Puts into panel1 of the vision screen the layout control of Project.Instance.FromType,
+        /// docked to fill, or the single window hWindow_Final1 when unbound (UNbinding, UN) or
+        /// for OneT, whose images go to the direct window children of panel1.
+        /// </summary>
+        public void SelecImagewin()
+        {
+            Control win;
+            switch (c_KTvision.UNbinding ? FromType.UN : Project.Instance.FromType)
+            {
+                case FromType.One: win = C_OneImage.M_instance; break;
+                case FromType.Two: win = C_TwoImage.M_instance; break;
+                case FromType.Three: win = C_ThreeImage.M_instance; break;
+                case FromType.Four: win = C_FourImage.M_instance; break;
+                case FromType.Six: win = C_SixImageo.M_instance; break;
+                case FromType.SixT: win = C_SixImaget.M_instance; break;
+                case FromType.Nine: win = C_NineImage.M_instance; break;
+                case FromType.Twelve: win = C_TwelveImage.M_instance; break;
+                default: win = c_KTvision.hWindow_Final1; break;
+            }
+            c_KTvision.panel1.Controls.Clear();
+            win.Dock = DockStyle.Fill;
+            c_KTvision.panel1.Controls.Add(win);
         }
 
          /// <summary>

@@ -1,8 +1,5 @@
-using Controls;
-using Halcon_Bot;
 using HalconDotNet;
 using Ookii.Dialogs.WinForms;
-using ZalbetoClassLibrary;
 using System;
 using System.Data;
 using System.Drawing;

@@ -1,0 +1,12 @@
+using System.Drawing;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace ZenviNo
+{
+    public class UI_Out : DockContent
+    {
+        public static UI_Out M_instance { get { return null; } }
+        public void Output(string text, Color color) { }
+        public void OutputMsg(string text, Color color) { }
+    }
+}
