@@ -24,5 +24,7 @@ namespace ZenviNo
         public virtual void SetGain(double value) { throw new NotImplementedException(); }
         public virtual void SetExposureTime(double value) { throw new NotImplementedException(); }
         public virtual bool CaptureImage(bool trigger) { throw new NotImplementedException(); }
+        public virtual bool Connect() { throw new NotImplementedException(); }
+        public virtual void DisConnect() { throw new NotImplementedException(); }
     }
 }

@@ -10,5 +10,6 @@ namespace ZenviNo
     {
         public static CamerProject Instance { get { throw new NotImplementedException(); } }
         public List<CamerBase> AcqDeviceList = new List<CamerBase>();
+        public void Save() { throw new NotImplementedException(); }
     }
 }

@@ -11,6 +11,7 @@ namespace ZenviNo
         public List<VisionOperate> visionOperates = new List<VisionOperate>();
         public Dictionary<string, Operastrset> operasetstr = new Dictionary<string, Operastrset>();
 
+        public static CloneObject Load() { throw new NotImplementedException(); }
         public void SaveOperate(C_KTvision ktvision) { throw new NotImplementedException(); }
     }
 }

@@ -11,5 +11,6 @@ namespace ZenviNo
         public static Dictionary<string, UI_ImageWin> D_imageWindow = new Dictionary<string, UI_ImageWin>();
         public HWindow_Final hwc_imageWindow = new HWindow_Final();
         public HImage currentImage;
+        public void ShowImage(HImage image) { }
     }
 }

@@ -8,5 +8,6 @@ namespace ZenviNo
         public static UI_Job M_instance { get { return null; } }
         public Button btn_runOnce = new Button();
         public Button btn_runLoop = new Button();
+        public Button btn_stop = new Button();
     }
 }

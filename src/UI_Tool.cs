@@ -7,5 +7,6 @@ namespace ZenviNo
     {
         public static UI_Tool M_instance { get { return null; } }
         public TreeView jobView = new TreeView();
+        public void RefreshJobList() { }
     }
 }
