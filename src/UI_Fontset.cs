@@ -251,8 +251,8 @@ namespace ZenviNo
             // leaves it true and those handlers do nothing.
             loadfrom = true;
             // FromType is read before any combo index is set. If setting cComboBox1.SelectedIndex
-            // raises cComboBox1_SelectedIndexChanged, that handler sets FromType to UN, and a
-            // later read would see UN.
+            // raises cComboBox1_SelectedIndexChanged, that handler sets FromType again and puts
+            // the layout on the screen.
             switch (Project.Instance.FromType)
             {
                 case FromType.One:
@@ -1052,7 +1052,8 @@ namespace ZenviNo
         }
 
         /// <summary>
-        /// Layout change. FromType is set to UN first. cComboBox2 is then refilled with one entry
+        /// Layout change. FromType is set to UN first, then to the chosen layout before
+        /// SelecImagewin puts that layout on the vision screen. cComboBox2 is then refilled with one entry
         /// per window: 1, 2, 3, 4, 6, 6 and 9 for the layouts, and one "默认窗口" for unbound. These
         /// counts must match the window cases in cButton1_Clicked and
         /// cComboBox2_SelectedIndexChanged.
@@ -1068,12 +1069,14 @@ namespace ZenviNo
             {
                 case 0:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.One;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.SelectedIndex = 0;
                     break;
                 case 1:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.Two;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.Add("2窗口");
@@ -1081,6 +1084,7 @@ namespace ZenviNo
                     break;
                 case 2:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.Three;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.Add("2窗口");
@@ -1089,6 +1093,7 @@ namespace ZenviNo
                     break;
                 case 3:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.Four;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.Add("2窗口");
@@ -1098,6 +1103,7 @@ namespace ZenviNo
                     break;
                 case 4:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.Sixo;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.Add("2窗口");
@@ -1109,6 +1115,7 @@ namespace ZenviNo
                     break;
                 case 5:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.Sixt;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.Add("2窗口");
@@ -1120,6 +1127,7 @@ namespace ZenviNo
                     break;
                 case 6:
                     KTvision.UNbinding = false;
+                    Project.Instance.FromType = FromType.Nine;
                     KTvision.mainUIOperate.SelecImagewin();
                     cComboBox2.Add("1窗口");
                     cComboBox2.Add("2窗口");

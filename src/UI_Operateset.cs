@@ -318,7 +318,7 @@ namespace ZenviNo
                     panel4.Visible = true;
                     // The root node has no "Index-Name" text, so it has to be filtered out before
                     // the text is parsed. Both language captions are checked for this.
-                    if (theNode.Text == "操作类集合" || theNode.Text == "Operation classes")
+                    if (theNode.Text == "操作类集合" || theNode.Text == "Operation Classes")
                     {
                         panel4.Visible = false;
                         cButton2.Visible = false;
