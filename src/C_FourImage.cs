@@ -5,7 +5,23 @@ namespace ZenviNo
     public partial class C_FourImage : UserControl
     {
         private static C_FourImage m_instance;
-        public static C_FourImage M_instance { get { if (m_instance == null) m_instance = new C_FourImage(); return m_instance; } }
-        public TableLayoutPanel tableLayoutPanel1 = new TableLayoutPanel();
+        public C_FourImage()
+        {
+            // Each new layout becomes the shared instance, so M_instance returns the one
+            // constructed last.
+            m_instance = this;
+
+            InitializeComponent();
+        }
+        public static C_FourImage M_instance
+        {
+            get
+            {
+                if (m_instance == null || m_instance.IsDisposed)
+                    m_instance = new C_FourImage();
+                return m_instance;
+            }
+        }
+
     }
 }

@@ -5,9 +5,23 @@ namespace ZenviNo
     public partial class C_SixImaget : UserControl
     {
         private static C_SixImaget m_instance;
-        public static C_SixImaget M_instance { get { if (m_instance == null) m_instance = new C_SixImaget(); return m_instance; } }
-        public TableLayoutPanel tableLayoutPanel2 = new TableLayoutPanel();
-        public TableLayoutPanel tableLayoutPanel3 = new TableLayoutPanel();
-        public TableLayoutPanel tableLayoutPanel4 = new TableLayoutPanel();
+        public C_SixImaget()
+        {
+            // Each new layout becomes the shared instance, so M_instance returns the one
+            // constructed last.
+            m_instance = this;
+
+            InitializeComponent();
+        }
+        public static C_SixImaget M_instance
+        {
+            get
+            {
+                if (m_instance == null || m_instance.IsDisposed)
+                    m_instance = new C_SixImaget();
+                return m_instance;
+            }
+        }
+
     }
 }

@@ -1,10 +1,11 @@
-using System;
 using HalconDotNet;
+using Newtonsoft.Json;
 
 namespace ZenviNo
 {
     /// <summary>
-    /// A camera device.
+    /// A camera device: its name, kind, settings and the last image it took. The kinds derive
+    /// from it; this base takes no images.
     /// </summary>
     public class CamerBase
     {
@@ -15,16 +16,39 @@ namespace ZenviNo
 
         public string m_CamName = string.Empty;
         public CameraType m_DeviceType = CameraType._虚拟相机;
+        /// <summary>Set by Connect, cleared by DisConnect; not kept in the camera list.</summary>
+        [JsonIgnore]
         public bool m_bConnected;
         public double m_Gain;
         public double m_ExposeTime;
-        [Newtonsoft.Json.JsonIgnore]
+        /// <summary>The last image taken, or null.</summary>
+        [JsonIgnore]
         public HImage m_Image;
 
-        public virtual void SetGain(double value) { throw new NotImplementedException(); }
-        public virtual void SetExposureTime(double value) { throw new NotImplementedException(); }
-        public virtual bool CaptureImage(bool trigger) { throw new NotImplementedException(); }
-        public virtual bool Connect() { throw new NotImplementedException(); }
-        public virtual void DisConnect() { throw new NotImplementedException(); }
+        public virtual void SetGain(double value)
+        {
+            m_Gain = value;
+        }
+
+        public virtual void SetExposureTime(double value)
+        {
+            m_ExposeTime = value;
+        }
+
+        /// <summary>Takes an image into m_Image; false when none could be taken.</summary>
+        public virtual bool CaptureImage(bool trigger)
+        {
+            return false;
+        }
+
+        public virtual bool Connect()
+        {
+            return m_bConnected;
+        }
+
+        public virtual void DisConnect()
+        {
+            m_bConnected = false;
+        }
     }
 }

@@ -1,20 +1,24 @@
 namespace ZenviNo
 {
     /// <summary>
-    /// Placement, size and colours of the OK/NG text and of the operation name in one pane.
+    /// Placement, size and colours of the texts drawn in one pane. Despite the names, the
+    /// m_operaname* values place the OK/NG verdict and the m_operaresule* values the operation
+    /// name (see MainUIOperate.DispResult). Positions are window pixels (row, column), colours
+    /// "#RRGGBB". A new entry holds usable defaults.
     /// </summary>
     public class Operastrset
     {
-        public int m_operanameorignex;
-        public int m_operanameorigney;
-        public int m_operanamefontsize;
-        public int m_operaresuleorignex;
-        public int m_operaresuleorigney;
-        public int m_operaresulefontsize;
+        public int m_operanameorignex = 20;
+        public int m_operanameorigney = 20;
+        public int m_operanamefontsize = 30;
+        public int m_operaresuleorignex = 80;
+        public int m_operaresuleorigney = 20;
+        public int m_operaresulefontsize = 20;
+        /// <summary>True: lay the texts out from the pane width instead of these settings.</summary>
         public bool m_operanamecheck;
-        public string m_operanameokcolor;
-        public string m_operanamengcolor;
-        public string m_operaresuleokcolor;
-        public string m_operaresulengcolor;
+        public string m_operanameokcolor = "#00FF00";
+        public string m_operanamengcolor = "#FF0000";
+        public string m_operaresuleokcolor = "#00FF00";
+        public string m_operaresulengcolor = "#FF0000";
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using Newtonsoft.Json;
 
 namespace ZenviNo
 {
@@ -8,13 +10,86 @@ namespace ZenviNo
     /// </summary>
     public class Solution
     {
+        /// <summary>True while the engineering window is open from the vision screen.</summary>
         public static bool starfrom = false;
 
         public string schemeName = string.Empty;
+        [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<Cthread> L_jobList = new List<Cthread>();
 
-        public Cthread FindJobByName(string name) { throw new NotImplementedException(); }
-        public static void CreateScheme() { throw new NotImplementedException(); }
-        public static void OpenScheme() { throw new NotImplementedException(); }
+        /// <summary>The job of this scheme with that name, or null.</summary>
+        public Cthread FindJobByName(string name)
+        {
+            return L_jobList.Find(job => job.jobName == name);
+        }
+
+        /// <summary>
+        /// Asks a name (empty is a cancel, a taken name is refused), adds the scheme and makes it
+        /// the current one.
+        /// </summary>
+        public static void CreateScheme()
+        {
+            try
+            {
+                Project project = Project.Instance;
+                string prefix = Machine.language == Language.En ? "Scheme" : "方案";
+                int number = 1;
+                while (project.L_engineList.Exists(s => s.schemeName == prefix + number))
+                    number++;
+                UI_IntputMessage inputmessage = new UI_IntputMessage();
+                UI_IntputMessage.input = string.Empty;
+                if (Machine.language == Language.En)
+                {
+                    inputmessage.txt_input.DefaultText = "Please Import New Scheme Name";
+                    inputmessage.lbl_title.Text = "Please Import Scheme Name";
+                    inputmessage.btn_confirm.Text = "Confirm";
+                }
+                else
+                {
+                    inputmessage.txt_input.DefaultText = "请输入新方案名";
+                    inputmessage.lbl_title.Text = "请输入方案名称";
+                    inputmessage.btn_confirm.Text = "确定";
+                }
+                inputmessage.txt_input.TextStr = prefix + number;
+                inputmessage.TopMost = true;
+                inputmessage.ShowDialog();
+                string name = UI_IntputMessage.input;
+                if (name == string.Empty)
+                    return;
+                if (project.L_engineList.Exists(s => s.schemeName == name))
+                {
+                    UI_MessageBox.Instance.MessageBoxShow(Machine.language == Language.En
+                        ? "\r\nA scheme with this name already exists！"
+                        : "\r\n已经存在此名称的方案，名称不可重复！", TipType.OK);
+                    return;
+                }
+                Solution solution = new Solution { schemeName = name };
+                project.L_engineList.Add(solution);
+                project.curEngine = solution;
+                Project.Show?.Invoke(name);
+                UI_Tool.M_instance.RefreshJobList();
+                UI_Out.M_instance.OutputMsg(Machine.language == Language.En
+                    ? "Scheme [" + name + "] created" : "方案 [" + name + "] 已新建", Color.Green);
+            }
+            catch (Exception ex)
+            {
+                Log.SaveError(ex);
+            }
+        }
+
+        /// <summary>Asks for a project file and makes it the current project (as InportProject).</summary>
+        public static void OpenScheme()
+        {
+            try
+            {
+                string path = Project.AskProjectFile();
+                if (path != null)
+                    Project.OpenProjectFile(path);
+            }
+            catch (Exception ex)
+            {
+                Log.SaveError(ex);
+            }
+        }
     }
 }

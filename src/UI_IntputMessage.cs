@@ -1,13 +1,38 @@
-using System.Windows.Forms;
-using ZenviNo.Controls;
+using System;
 
 namespace ZenviNo
 {
-    public class UI_IntputMessage : Form
+    /// <summary>
+    /// Asks a text. Confirm puts txt_input's text into the static input and closes; cancel or
+    /// close leaves input as it was (callers clear it before showing).
+    /// </summary>
+    public partial class UI_IntputMessage : UI_Base
     {
+        /// <summary>
+        /// The text confirmed last.
+        /// </summary>
         public static string input = string.Empty;
-        public CTextBox txt_input = new CTextBox();
-        public Label lbl_title = new Label();
-        public Button btn_confirm = new Button();
+
+        public UI_IntputMessage()
+        {
+            InitializeComponent();
+            if (Machine.language == Language.En)
+            {
+                lbl_title.Text = "Input";
+                btn_confirm.Text = "Confirm";
+                btn_cancel.Text = "Cancel";
+            }
+        }
+
+        private void btn_confirm_Click(object sender, EventArgs e)
+        {
+            input = txt_input.TextStr;
+            Close();
+        }
+
+        private void btn_cancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -2,8 +2,26 @@ using System.Windows.Forms;
 
 namespace ZenviNo
 {
-    public class UI_OutPutVarfig : Form
+    /// <summary>
+    /// Output variable settings. Only a handler no control is wired to opens it.
+    /// </summary>
+    public partial class UI_OutPutVarfig : Form
     {
-        public static UI_OutPutVarfig Instance { get { return null; } }
+        private static UI_OutPutVarfig m_instance;
+
+        public static UI_OutPutVarfig Instance
+        {
+            get
+            {
+                if (m_instance == null || m_instance.IsDisposed)
+                    m_instance = new UI_OutPutVarfig();
+                return m_instance;
+            }
+        }
+
+        public UI_OutPutVarfig()
+        {
+            InitializeComponent();
+        }
     }
 }

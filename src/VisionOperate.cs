@@ -1,13 +1,18 @@
-using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
 using HalconDotNet;
+using static c_KTvisionTwo;
 
 namespace ZenviNo
 {
     /// <summary>
-    /// An operation class (操作类) of the vision screen, bound to a job, a camera and a pane.
+    /// An operation class (操作类) of the vision screen, bound to a job (JobID), a camera
+    /// (CamerID, an index into CamerProject.Instance.AcqDeviceList) and a pane (OperateImnum, the
+    /// Tag of the pane it draws in). Index is its position in the store's list.
     /// </summary>
     public class VisionOperate
     {
+        /// <summary>Where an image shown on the screen comes from.</summary>
         public enum Camermodel
         {
             runcthread,
@@ -18,26 +23,126 @@ namespace ZenviNo
         public int JobID;
         public int CamerID;
         public int OperateImnum = 1;
+        /// <summary>Radius of the origin mark, in image pixels.</summary>
         public double Circlesize = 5;
+        /// <summary>Pixel scale: real size per pixel.</summary>
         public double Scale = 1;
         public int OringinX;
         public int OringinY;
         public bool Showorigin;
         public bool Showname;
         public ImageSourceMode Camerselect = ImageSourceMode.相机采集;
+        /// <summary>Image size of the camera, "宽*高".</summary>
         public string m_camerwh = string.Empty;
         public string m_Camertype = string.Empty;
         public double m_Gain;
         public float m_ExposeTime;
         public int m_Width;
         public int m_Height;
+        /// <summary>The last image of this operation (not kept in the file).</summary>
         [Newtonsoft.Json.JsonIgnore]
         public HImage himage;
 
-        public void UIoperateload() { throw new NotImplementedException(); }
-        public void GetoriginX(int index, int value) { throw new NotImplementedException(); }
-        public void GetoriginY(int index, int value) { throw new NotImplementedException(); }
-        public void Getscale(int index, double value) { throw new NotImplementedException(); }
-        public void Updataimage(int index, HImage image, string camName) { throw new NotImplementedException(); }
+        /// <summary>
+        /// Reads the facts of its camera: kind, gain, exposure and image size (from the camera's
+        /// last image; a connected camera without one takes one first). Nothing changes when
+        /// CamerID names no camera.
+        /// </summary>
+        public void UIoperateload()
+        {
+            if (CamerID < 0 || CamerID >= CamerProject.Instance.AcqDeviceList.Count)
+                return;
+            CamerBase camera = CamerProject.Instance.AcqDeviceList[CamerID];
+            if (camera == null)
+                return;
+            m_Camertype = camera.m_DeviceType.ToString().TrimStart('_');
+            m_Gain = camera.m_Gain;
+            m_ExposeTime = (float)camera.m_ExposeTime;
+            if ((camera.m_Image == null || !camera.m_Image.IsInitialized()) && camera.m_bConnected)
+                camera.CaptureImage(true);
+            if (camera.m_Image != null && camera.m_Image.IsInitialized())
+                SetSize(camera.m_Image);
+        }
+
+        /// <summary>Sets origin X of operation index and redraws its origin when shown.</summary>
+        public void GetoriginX(int index, int value)
+        {
+            VisionOperate operate = c_KTvision1.cloneobject.visionOperates[index];
+            operate.OringinX = value;
+            operate.ShowOrigin();
+        }
+
+        /// <summary>Sets origin Y of operation index and redraws its origin when shown.</summary>
+        public void GetoriginY(int index, int value)
+        {
+            VisionOperate operate = c_KTvision1.cloneobject.visionOperates[index];
+            operate.OringinY = value;
+            operate.ShowOrigin();
+        }
+
+        /// <summary>Sets the pixel scale of operation index and redraws its origin when shown.</summary>
+        public void Getscale(int index, double value)
+        {
+            VisionOperate operate = c_KTvision1.cloneobject.visionOperates[index];
+            operate.Scale = value;
+            operate.ShowOrigin();
+        }
+
+        /// <summary>Takes a new image of the camera camName: himage and its size.</summary>
+        public void Updataimage(int index, HImage image, string camName)
+        {
+            himage = image;
+            if (image != null && image.IsInitialized())
+                SetSize(image);
+        }
+
+        private void SetSize(HImage image)
+        {
+            m_Width = image.Bitmap.Width;
+            m_Height = image.Bitmap.Height;
+            m_camerwh = m_Width + "*" + m_Height;
+        }
+
+        /// <summary>
+        /// With Showorigin and an image, shows the image again in its pane with the origin cross
+        /// over it.
+        /// </summary>
+        private void ShowOrigin()
+        {
+            if (!Showorigin || himage == null || !himage.IsInitialized())
+                return;
+            C_KTvision screen = c_KTvision1;
+            string pane = OperateImnum.ToString();
+            screen.Showimage(pane, "原点", himage, Camermodel.runcthread);
+            using (HImage cross = OriginCross())
+            {
+                if (screen.UNbinding || Project.Instance.FromType == FromType.UN || Project.Instance.FromType == FromType.OneT)
+                    screen.hWindow_Final1.DispObj(cross, "green");
+                else
+                    screen.mainUIOperate.SelectDispobj(screen.panel1, cross, pane, "green");
+            }
+        }
+
+        /// <summary>
+        /// An overlay of the image's size, transparent but for a green cross and circle at the
+        /// origin.
+        /// </summary>
+        private HImage OriginCross()
+        {
+            int width = himage.Bitmap.Width, height = himage.Bitmap.Height;
+            Bitmap bitmap = new Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            using (Graphics g = Graphics.FromImage(bitmap))
+            using (Pen pen = new Pen(Color.Lime, System.Math.Max(1, width / 400)))
+            {
+                g.Clear(Color.Transparent);
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                int arm = System.Math.Max(10, System.Math.Min(width, height) / 20);
+                float r = (float)Circlesize;
+                g.DrawLine(pen, OringinX - arm, OringinY, OringinX + arm, OringinY);
+                g.DrawLine(pen, OringinX, OringinY - arm, OringinX, OringinY + arm);
+                g.DrawEllipse(pen, OringinX - r, OringinY - r, 2 * r, 2 * r);
+            }
+            return new HImage(bitmap);
+        }
     }
 }

@@ -1,10 +1,42 @@
+using System;
 using System.Windows.Forms;
 using ZenviNo;
 
 /// <summary>
-/// The form the program runs: it holds the vision screen.
+/// The form the program runs: it holds the vision screen. Closing it saves and ends the program.
 /// </summary>
-public class c_KTvisionTwo : Form
+public partial class c_KTvisionTwo : Form
 {
+    /// <summary>The vision screen of the running program.</summary>
     public static C_KTvision c_KTvision1;
+
+    public c_KTvisionTwo()
+    {
+        InitializeComponent();
+        c_KTvision1 = c_KTvision;
+        string title = Project.Instance.configuration.ProgramTitle0;
+        Text = Machine.language == Language.En ? "Vision Inspection" : "视觉检测";
+        if (!string.IsNullOrEmpty(title))
+            Text += " - " + title;
+    }
+
+    private void c_KTvisionTwo_FormClosing(object sender, FormClosingEventArgs e)
+    {
+        try
+        {
+            Project.SaveParam();
+            c_KTvision.cloneobject.SaveOperate(c_KTvision);
+        }
+        catch (Exception ex)
+        {
+            Log.SaveError(ex);
+        }
+        Machine.willExit = true;
+    }
+
+    /// <summary>Ends the program, also when the engineering window is only hidden.</summary>
+    private void c_KTvisionTwo_FormClosed(object sender, FormClosedEventArgs e)
+    {
+        Application.Exit();
+    }
 }

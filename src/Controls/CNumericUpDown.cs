@@ -1,14 +1,91 @@
+using System;
 using System.Windows.Forms;
 
 namespace ZenviNo.Controls
 {
-    public class CNumericUpDown : UserControl
+    /// <summary>
+    /// A numeric up-down with a double Value. Values outside MinValue..MaxValue are clamped;
+    /// ValueChanged is raised when the value changes, by the user or by code. A double-click on
+    /// the inner control raises this control's DoubleClick.
+    /// </summary>
+    public partial class CNumericUpDown : UserControl
     {
         public event DValueChanged ValueChanged;
-        public int DecimalPlaces { get; set; }
-        public decimal Incremeent { get; set; }
-        public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public double Value { get; set; }
+
+        /// <summary>
+        /// Set once a double-click has been forwarded, cleared by the next single press, so a
+        /// double-click reported as both DoubleClick and MouseDoubleClick is forwarded once.
+        /// </summary>
+        private bool doubleClickForwarded;
+
+        public CNumericUpDown()
+        {
+            InitializeComponent();
+            foreach (Control child in numericUpDown1.Controls)
+            {
+                child.MouseDown += inner_MouseDown;
+                child.DoubleClick += inner_DoubleClick;
+                child.MouseDoubleClick += inner_DoubleClick;
+            }
+        }
+
+        public int DecimalPlaces
+        {
+            get { return numericUpDown1.DecimalPlaces; }
+            set { numericUpDown1.DecimalPlaces = value; }
+        }
+
+        public decimal Incremeent
+        {
+            get { return numericUpDown1.Increment; }
+            set { numericUpDown1.Increment = value; }
+        }
+
+        public decimal MinValue
+        {
+            get { return numericUpDown1.Minimum; }
+            set { numericUpDown1.Minimum = value; }
+        }
+
+        public decimal MaxValue
+        {
+            get { return numericUpDown1.Maximum; }
+            set { numericUpDown1.Maximum = value; }
+        }
+
+        public double Value
+        {
+            get { return (double)numericUpDown1.Value; }
+            set
+            {
+                decimal v;
+                if (value <= (double)numericUpDown1.Minimum)
+                    v = numericUpDown1.Minimum;
+                else if (value >= (double)numericUpDown1.Maximum)
+                    v = numericUpDown1.Maximum;
+                else
+                    v = (decimal)value;
+                numericUpDown1.Value = v;
+            }
+        }
+
+        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        {
+            ValueChanged?.Invoke((double)numericUpDown1.Value);
+        }
+
+        private void inner_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Clicks == 1)
+                doubleClickForwarded = false;
+        }
+
+        private void inner_DoubleClick(object sender, EventArgs e)
+        {
+            if (doubleClickForwarded)
+                return;
+            doubleClickForwarded = true;
+            OnDoubleClick(EventArgs.Empty);
+        }
     }
 }
