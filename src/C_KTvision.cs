@@ -1,8 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using HalconDotNet;
 using WeifenLuo.WinFormsUI.Docking;
+using HalconDotNet;
 
 namespace ZenviNo
 {
@@ -120,6 +120,11 @@ namespace ZenviNo
             {
                 f.dockPanel1.Theme = new DockTheme(f.dockPanel1);
                 f.F_Mainload();
+                // Mono doesn't clip the dock panel's auto-hide strip, which would cover the docked
+                // panels: it goes behind them.
+                foreach (Control c in f.dockPanel1.Controls)
+                    if (c is AutoHideStripBase)
+                        c.SendToBack();
             }
             f.Show();
             f.BringToFront();

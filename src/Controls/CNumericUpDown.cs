@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ZenviNo.Controls
@@ -21,7 +22,9 @@ namespace ZenviNo.Controls
         public CNumericUpDown()
         {
             InitializeComponent();
-            foreach (Control child in numericUpDown1.Controls)
+            // The text part of the up-down; its arrow buttons are left out, so quick clicks on
+            // them are no double-click.
+            foreach (TextBox child in numericUpDown1.Controls.OfType<TextBox>())
             {
                 child.MouseDown += inner_MouseDown;
                 child.DoubleClick += inner_DoubleClick;
