@@ -361,7 +361,8 @@ namespace HalconDotNet
         public HWindowControl()
         {
             HalconWindow = new HWindow();
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            // No OptimizedDoubleBuffer: under Mono a double-buffered paint of this control never reaches the screen.
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
             BackColor = Color.Black;
             HalconWindow.Changed += HalconWindow_Changed;
         }
