@@ -15,16 +15,13 @@ namespace ZenviNo
     public partial class C_KTvision : UserControl
     {
         public MainUIOperate mainUIOperate;
-        /// <summary>The operation store, read from Config\Operate.json at start.</summary>
+        /// <summary>The operation store, read from Config\Project\Operate.json at start.</summary>
         public CloneObject cloneobject;
         /// <summary>True: images go to hWindow_Final1 whatever the layout.</summary>
         public bool UNbinding;
         public programnum pronum = programnum.程序1;
         public bool Excecttime;
         public bool displayImageMode;
-
-        /// <summary>The text of the last message shown on the message line.</summary>
-        public string LastMessage { get; private set; } = string.Empty;
 
         public C_KTvision()
         {
@@ -44,7 +41,6 @@ namespace ZenviNo
         /// <summary>Shows text on the message line in the colour.</summary>
         public void OutputMsg(string text, Color color)
         {
-            LastMessage = text;
             if (lbl_message.InvokeRequired && lbl_message.IsHandleCreated)
             {
                 lbl_message.BeginInvoke(new Action(() => OutputMsg(text, color)));

@@ -25,6 +25,13 @@ namespace ZenviNo
         [JsonIgnore]
         public HImage m_Image;
 
+        /// <summary>The kind as shown to the user: m_DeviceType without its leading '_'.</summary>
+        [JsonIgnore]
+        public string TypeName
+        {
+            get { return m_DeviceType.ToString().TrimStart('_'); }
+        }
+
         public virtual void SetGain(double value)
         {
             m_Gain = value;

@@ -6,15 +6,15 @@ using Newtonsoft.Json;
 namespace ZenviNo
 {
     /// <summary>
-    /// The camera devices of the program, kept in Config\Camera.json.
+    /// The camera devices of the program, kept in Config\Project\Camera.json.
     /// </summary>
     public class CamerProject
     {
         private static CamerProject m_instance;
 
         /// <summary>
-        /// The camera list, read at first use from Config\Camera.json (empty when there is none);
-        /// each camera is connected.
+        /// The camera list, read at first use from Config\Project\Camera.json (empty when there is
+        /// none); each camera is connected.
         /// </summary>
         public static CamerProject Instance
         {
@@ -28,10 +28,10 @@ namespace ZenviNo
 
         public List<CamerBase> AcqDeviceList = new List<CamerBase>();
 
-        /// <summary>Config\Camera.json under Systempath.</summary>
+        /// <summary>Config\Project\Camera.json under Systempath.</summary>
         internal static string CameraFile
         {
-            get { return Path.Combine(Configuration.Systempath, "Config", "Camera.json"); }
+            get { return Path.Combine(Configuration.Systempath, "Config", "Project", "Camera.json"); }
         }
 
         /// <summary>The kind of each camera is written with it ("$type").</summary>
@@ -42,7 +42,7 @@ namespace ZenviNo
             Formatting = Formatting.Indented,
         };
 
-        /// <summary>Reads Config\Camera.json and connects every camera in it.</summary>
+        /// <summary>Reads Config\Project\Camera.json and connects every camera in it.</summary>
         internal static CamerProject Load()
         {
             CamerProject project = null;

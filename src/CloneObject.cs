@@ -8,17 +8,17 @@ namespace ZenviNo
 {
     /// <summary>
     /// The operation store of the vision screen: the operation classes and the text settings of
-    /// every image pane. Kept in Config\Operate.json.
+    /// every image pane. Kept in Config\Project\Operate.json.
     /// </summary>
     public class CloneObject
     {
         public List<VisionOperate> visionOperates = new List<VisionOperate>();
         public Dictionary<string, Operastrset> operasetstr = new Dictionary<string, Operastrset>();
 
-        /// <summary>Config\Operate.json under Systempath.</summary>
+        /// <summary>Config\Project\Operate.json under Systempath.</summary>
         internal static string OperateFile
         {
-            get { return Path.Combine(Configuration.Systempath, "Config", "Operate.json"); }
+            get { return Path.Combine(Configuration.Systempath, "Config", "Project", "Operate.json"); }
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace ZenviNo
         }
 
         /// <summary>
-        /// Reads Config\Operate.json and adds the default of any key it lacks; with no file (or an
-        /// unreadable one) every key gets its default and there are no operation classes.
+        /// Reads Config\Project\Operate.json and adds the default of any key it lacks; with no file
+        /// (or an unreadable one) every key gets its default and there are no operation classes.
         /// </summary>
         public static CloneObject Load()
         {
@@ -67,8 +67,8 @@ namespace ZenviNo
         }
 
         /// <summary>
-        /// Writes the store to Config\Operate.json; does nothing while a parameter reset waits for
-        /// the restart (Startup). A failure is logged and told on the screen.
+        /// Writes the store to Config\Project\Operate.json; does nothing while a parameter reset
+        /// waits for the restart (Startup). A failure is logged and told on the screen.
         /// </summary>
         public void SaveOperate(C_KTvision ktvision)
         {

@@ -33,16 +33,19 @@ namespace ZenviNo
 
         /// <summary>
         /// Runs the job on a worker thread: once for RunMode.Once, until Stop() for RunMode.Loop.
-        /// Does nothing while the job already runs or when RunMode is Stop.
+        /// Does nothing while the job already runs or when RunMode is Stop. Call it on the UI
+        /// thread: the job's image window is found (and shown) here, not by the worker.
         /// </summary>
         public void Start()
         {
             if (RunMode == RunMode.Stop || (worker != null && worker.IsAlive))
                 return;
             RunMode mode = RunMode;
+            UI_Out output = UI_Out.M_instance;
+            UI_ImageWin window = F_Main.M_instance.GetImageWindowControl(jobName);
             stopSignal.Reset();
             jobRunStates = JobRunStates.Run;
-            worker = new Thread(() => Work(mode)) { IsBackground = true, Name = "Job " + jobName };
+            worker = new Thread(() => Work(mode, output, window)) { IsBackground = true, Name = "Job " + jobName };
             worker.Start();
         }
 
@@ -62,11 +65,11 @@ namespace ZenviNo
             jobRunStates = JobRunStates.Stop;
         }
 
-        private void Work(RunMode mode)
+        private void Work(RunMode mode, UI_Out output, UI_ImageWin window)
         {
             try
             {
-                while (RunOnce() && mode == RunMode.Loop && RunMode == RunMode.Loop)
+                while (RunOnce(output, window) && mode == RunMode.Loop && RunMode == RunMode.Loop)
                 {
                     if (stopSignal.WaitOne(100))
                         break;
@@ -85,10 +88,10 @@ namespace ZenviNo
 
         /// <summary>
         /// One run: takes an image from the camera of the operation class bound to this job and
-        /// shows it in the job's image window. False (told in the output panel) when there is no
-        /// connected camera or no image.
+        /// shows it in the job's image window (null: none). False (told in the output panel) when
+        /// there is no connected camera or no image.
         /// </summary>
-        private bool RunOnce()
+        private bool RunOnce(UI_Out output, UI_ImageWin window)
         {
             C_KTvision vision = c_KTvisionTwo.c_KTvision1;
             VisionOperate operate = vision == null ? null
@@ -98,7 +101,7 @@ namespace ZenviNo
                 camera = CamerProject.Instance.AcqDeviceList[operate.CamerID];
             if (camera == null || !camera.m_bConnected)
             {
-                UI_Out.M_instance.OutputMsg(Machine.language == Language.En
+                output.OutputMsg(Machine.language == Language.En
                     ? "Job [" + jobName + "]: no connected camera is bound to it"
                     : "流程 [" + jobName + "]：未绑定相机或相机未连接", Color.Red);
                 return false;
@@ -110,12 +113,11 @@ namespace ZenviNo
             }
             if (image == null)
             {
-                UI_Out.M_instance.OutputMsg(Machine.language == Language.En
+                output.OutputMsg(Machine.language == Language.En
                     ? "Job [" + jobName + "]: the camera gave no image"
                     : "流程 [" + jobName + "]：相机采集图像失败", Color.Red);
                 return false;
             }
-            UI_ImageWin window = F_Main.M_instance.GetImageWindowControl(jobName);
             if (window != null)
                 window.ShowImage(image);
             return true;
@@ -157,27 +159,13 @@ namespace ZenviNo
         {
             while (true)
             {
-                UI_IntputMessage inputmessage = new UI_IntputMessage();
-                UI_IntputMessage.input = string.Empty;
-                if (Machine.language == Language.En)
-                {
-                    inputmessage.txt_input.DefaultText = "Please Import New Job Name";
-                    inputmessage.lbl_title.Text = "Please Import Job Name";
-                    inputmessage.btn_confirm.Text = "Confirm";
-                }
-                else
-                {
-                    inputmessage.txt_input.DefaultText = "请输入新流程名";
-                    inputmessage.lbl_title.Text = "请输入流程名称";
-                    inputmessage.btn_confirm.Text = "确定";
-                }
-                inputmessage.txt_input.TextStr = defaultName;
-                inputmessage.TopMost = true;
-                inputmessage.ShowDialog();
-                if (UI_IntputMessage.input == string.Empty)
+                bool en = Machine.language == Language.En;
+                string name = UI_IntputMessage.Ask(en ? "Please Import Job Name" : "请输入流程名称",
+                    en ? "Please Import New Job Name" : "请输入新流程名", defaultName);
+                if (name == string.Empty)
                     return null;
-                if (FindJobByName(UI_IntputMessage.input) == null)
-                    return UI_IntputMessage.input;
+                if (FindJobByName(name) == null)
+                    return name;
                 UI_MessageBox.Instance.MessageBoxShow(Machine.language == Language.En
                     ? "\r\nA job with this name already exists. Please re-enter it！"
                     : "\r\n已经存在此名称的流程，名称不可重复，请重新输入！", TipType.OK);
@@ -193,17 +181,17 @@ namespace ZenviNo
             jobView.SelectedNode = jobView.Nodes.Cast<TreeNode>().LastOrDefault(n => n.Text == job.jobName);
         }
 
-        /// <summary>The job of the node selected in the job tree, or null.</summary>
-        private static Cthread SelectedJob()
+        /// <summary>
+        /// The job of the node selected in the job tree, or null (told in the output panel).
+        /// </summary>
+        internal static Cthread SelectedJob()
         {
             TreeNode node = UI_Tool.M_instance.jobView.SelectedNode;
-            return node == null ? null : FindJobByName(node.Text);
-        }
-
-        private static void TellNoSelection()
-        {
-            UI_Out.M_instance.OutputMsg(Machine.language == Language.En
-                ? "Please select a job first" : "请先选中流程", Color.Red);
+            Cthread job = node == null ? null : FindJobByName(node.Text);
+            if (job == null)
+                UI_Out.M_instance.OutputMsg(Machine.language == Language.En
+                    ? "Please select a job first" : "请先选中流程", Color.Red);
+            return job;
         }
 
         /// <summary>Asks the name of a new job of that model and adds it to the current scheme.</summary>
@@ -236,10 +224,7 @@ namespace ZenviNo
         {
             Cthread job = SelectedJob();
             if (job == null)
-            {
-                TellNoSelection();
                 return;
-            }
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.FileName = job.jobName;
             saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
@@ -294,10 +279,7 @@ namespace ZenviNo
         {
             Cthread job = SelectedJob();
             if (job == null)
-            {
-                TellNoSelection();
                 return;
-            }
             UI_ConfirmBox.Instance.lbl_info.Text = Machine.language == Language.En
                 ? "\r\nDelete the job [" + job.jobName + "]？"
                 : "\r\n确定要删除流程 [" + job.jobName + "] 吗？";
@@ -318,10 +300,7 @@ namespace ZenviNo
             {
                 Cthread job = SelectedJob();
                 if (job == null)
-                {
-                    TellNoSelection();
                     return;
-                }
                 Cthread copy = JsonConvert.DeserializeObject<Cthread>(JsonConvert.SerializeObject(job));
                 string name = job.jobName + (Machine.language == Language.En ? "_Copy" : "_副本");
                 copy.jobName = name;

@@ -36,24 +36,9 @@ namespace ZenviNo
                 int number = 1;
                 while (project.L_engineList.Exists(s => s.schemeName == prefix + number))
                     number++;
-                UI_IntputMessage inputmessage = new UI_IntputMessage();
-                UI_IntputMessage.input = string.Empty;
-                if (Machine.language == Language.En)
-                {
-                    inputmessage.txt_input.DefaultText = "Please Import New Scheme Name";
-                    inputmessage.lbl_title.Text = "Please Import Scheme Name";
-                    inputmessage.btn_confirm.Text = "Confirm";
-                }
-                else
-                {
-                    inputmessage.txt_input.DefaultText = "请输入新方案名";
-                    inputmessage.lbl_title.Text = "请输入方案名称";
-                    inputmessage.btn_confirm.Text = "确定";
-                }
-                inputmessage.txt_input.TextStr = prefix + number;
-                inputmessage.TopMost = true;
-                inputmessage.ShowDialog();
-                string name = UI_IntputMessage.input;
+                bool en = Machine.language == Language.En;
+                string name = UI_IntputMessage.Ask(en ? "Please Import Scheme Name" : "请输入方案名称",
+                    en ? "Please Import New Scheme Name" : "请输入新方案名", prefix + number);
                 if (name == string.Empty)
                     return;
                 if (project.L_engineList.Exists(s => s.schemeName == name))
@@ -80,16 +65,7 @@ namespace ZenviNo
         /// <summary>Asks for a project file and makes it the current project (as InportProject).</summary>
         public static void OpenScheme()
         {
-            try
-            {
-                string path = Project.AskProjectFile();
-                if (path != null)
-                    Project.OpenProjectFile(path);
-            }
-            catch (Exception ex)
-            {
-                Log.SaveError(ex);
-            }
+            Project.InportProject();
         }
     }
 }

@@ -43,7 +43,7 @@ namespace ZenviNo
         {
             lv_camera.Items.Clear();
             foreach (CamerBase camera in CamerProject.Instance.AcqDeviceList)
-                lv_camera.Items.Add(new ListViewItem(new string[] { camera.m_CamName, camera.m_DeviceType.ToString().TrimStart('_') }));
+                lv_camera.Items.Add(new ListViewItem(new string[] { camera.m_CamName, camera.TypeName }));
         }
 
         /// <summary>
@@ -78,14 +78,11 @@ namespace ZenviNo
                 folderDialog.Description = en ? "Please select the image folder" : "请选择图像文件夹";
                 if (folderDialog.ShowDialog() != DialogResult.OK)
                     return;
-                UI_IntputMessage inputmessage = new UI_IntputMessage();
-                UI_IntputMessage.input = string.Empty;
-                inputmessage.lbl_title.Text = en ? "Please enter the camera name" : "请输入相机名称";
-                inputmessage.txt_input.TextStr = (en ? "Camera" : "相机") + (CamerProject.Instance.AcqDeviceList.Count + 1);
-                inputmessage.ShowDialog();
-                if (UI_IntputMessage.input == string.Empty)
+                string name = UI_IntputMessage.Ask(en ? "Please enter the camera name" : "请输入相机名称",
+                    string.Empty, (en ? "Camera" : "相机") + (CamerProject.Instance.AcqDeviceList.Count + 1));
+                if (name == string.Empty)
                     return;
-                AddCamera(UI_IntputMessage.input, folderDialog.SelectedPath);
+                AddCamera(name, folderDialog.SelectedPath);
             }
             catch (Exception ex)
             {

@@ -35,7 +35,6 @@ namespace ZenviNo
             btn_new.Text = en ? "New" : "新建";
             btn_delete.Text = en ? "Delete" : "删除";
             btn_setCurrent.Text = en ? "Set Current" : "设为当前";
-            RefreshList();
         }
 
         /// <summary>
@@ -76,8 +75,10 @@ namespace ZenviNo
 
         private void UI_EnginManager_VisibleChanged(object sender, EventArgs e)
         {
-            if (Visible)
-                ChangeEn();
+            if (!Visible)
+                return;
+            ChangeEn();
+            RefreshList();
         }
 
         private void btn_new_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using HalconDotNet;
 using WeifenLuo.WinFormsUI.Docking;
 
@@ -33,21 +34,42 @@ namespace ZenviNo
         /// </summary>
         public HImage currentImage;
 
+        /// <summary>An image given by another thread, not shown yet.</summary>
+        private HImage pendingImage;
+        /// <summary>The thread that made the window; only it touches the controls.</summary>
+        private readonly Thread uiThread = Thread.CurrentThread;
+
         public UI_ImageWin()
         {
             InitializeComponent();
+            if (Machine.language == Language.En)
+                Text = "Image";
+            HandleCreated += (s, e) => BeginInvoke(new Action(ShowPending));
         }
 
         /// <summary>
-        /// Shows the image and keeps it as currentImage. From a worker thread the display is
-        /// passed to the UI thread.
+        /// Shows the image and keeps it as currentImage. From another thread the display is
+        /// passed to the UI thread, or, while the window has no handle, waits until it has one
+        /// (or the next image comes).
         /// </summary>
         public void ShowImage(HImage image)
         {
             currentImage = image;
-            if (InvokeRequired && IsHandleCreated)
-                BeginInvoke(new Action(() => hwc_imageWindow.HobjectToHimage(image)));
-            else
+            if (Thread.CurrentThread == uiThread)
+            {
+                pendingImage = null;
+                hwc_imageWindow.HobjectToHimage(image);
+                return;
+            }
+            pendingImage = image;
+            if (IsHandleCreated)
+                BeginInvoke(new Action(ShowPending));
+        }
+
+        private void ShowPending()
+        {
+            HImage image = Interlocked.Exchange(ref pendingImage, null);
+            if (image != null)
                 hwc_imageWindow.HobjectToHimage(image);
         }
     }

@@ -24,6 +24,23 @@ namespace ZenviNo
             }
         }
 
+        /// <summary>
+        /// Asks a text in a new dialog with that title, hint and default text; "" on a cancel.
+        /// </summary>
+        internal static string Ask(string title, string hint, string defaultText)
+        {
+            using (UI_IntputMessage inputmessage = new UI_IntputMessage())
+            {
+                input = string.Empty;
+                inputmessage.lbl_title.Text = title;
+                inputmessage.txt_input.DefaultText = hint;
+                inputmessage.txt_input.TextStr = defaultText;
+                inputmessage.TopMost = true;
+                inputmessage.ShowDialog();
+                return input;
+            }
+        }
+
         private void btn_confirm_Click(object sender, EventArgs e)
         {
             input = txt_input.TextStr;

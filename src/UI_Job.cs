@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace ZenviNo
@@ -39,24 +38,11 @@ namespace ZenviNo
             }
         }
 
-        /// <summary>
-        /// The job selected in the tool panel's tree, or null (told in the output panel).
-        /// </summary>
-        private Cthread SelectedJob()
-        {
-            Cthread job = null;
-            if (UI_Tool.M_instance.jobView.SelectedNode != null)
-                job = Project.Instance.curEngine.FindJobByName(UI_Tool.M_instance.jobView.SelectedNode.Text);
-            if (job == null)
-                UI_Out.M_instance.OutputMsg(Machine.language == Language.En ? "Please select a job first" : "请先选中流程", Color.Red);
-            return job;
-        }
-
         private void RunSelected(RunMode mode)
         {
             try
             {
-                Cthread job = SelectedJob();
+                Cthread job = Cthread.SelectedJob();
                 if (job == null)
                     return;
                 runningJob = job;
@@ -88,7 +74,7 @@ namespace ZenviNo
         {
             try
             {
-                Cthread job = runningJob ?? SelectedJob();
+                Cthread job = runningJob ?? Cthread.SelectedJob();
                 if (job != null)
                 {
                     job.RunMode = RunMode.Stop;

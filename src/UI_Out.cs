@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Threading;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace ZenviNo
@@ -28,25 +29,36 @@ namespace ZenviNo
         /// </summary>
         public readonly List<string> Lines = new List<string>();
 
+        /// <summary>Lines not yet in the text box (locked with Lines).</summary>
+        private readonly List<KeyValuePair<string, Color>> pending = new List<KeyValuePair<string, Color>>();
+        /// <summary>The thread that made the panel; only it touches the text box.</summary>
+        private readonly Thread uiThread = Thread.CurrentThread;
+
         public UI_Out()
         {
             InitializeComponent();
             if (Machine.language == Language.En)
                 Text = "Output";
+            rtb_output.HandleCreated += (s, e) => rtb_output.BeginInvoke(new Action(AppendPending));
         }
 
         /// <summary>
-        /// Adds a timed line in the colour. Safe to call from any thread.
+        /// Adds a timed line in the colour. Safe to call from any thread: from another thread
+        /// the line is passed to the UI thread, or, while the text box has no handle, kept until
+        /// it has one or the next line comes on the UI thread.
         /// </summary>
         public void Output(string text, Color color)
         {
             string line = DateTime.Now.ToString("HH:mm:ss") + " " + text;
             lock (Lines)
+            {
                 Lines.Add(line);
-            if (rtb_output.InvokeRequired && rtb_output.IsHandleCreated)
-                rtb_output.BeginInvoke(new Action(() => AppendLine(line, color)));
-            else
-                AppendLine(line, color);
+                pending.Add(new KeyValuePair<string, Color>(line, color));
+            }
+            if (Thread.CurrentThread == uiThread)
+                AppendPending();
+            else if (rtb_output.IsHandleCreated)
+                rtb_output.BeginInvoke(new Action(AppendPending));
         }
 
         /// <summary>
@@ -55,6 +67,18 @@ namespace ZenviNo
         public void OutputMsg(string text, Color color)
         {
             Output(text, color);
+        }
+
+        private void AppendPending()
+        {
+            KeyValuePair<string, Color>[] lines;
+            lock (Lines)
+            {
+                lines = pending.ToArray();
+                pending.Clear();
+            }
+            foreach (KeyValuePair<string, Color> line in lines)
+                AppendLine(line.Key, line.Value);
         }
 
         private void AppendLine(string line, Color color)

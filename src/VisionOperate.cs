@@ -44,9 +44,9 @@ namespace ZenviNo
         public HImage himage;
 
         /// <summary>
-        /// Reads the facts of its camera: kind, gain, exposure and image size (from the camera's
-        /// last image; a connected camera without one takes one first). Nothing changes when
-        /// CamerID names no camera.
+        /// Reads the facts of its camera: kind, gain, exposure, image size and himage (from the
+        /// camera's last image; a connected camera without one takes one first). Nothing changes
+        /// when CamerID names no camera.
         /// </summary>
         public void UIoperateload()
         {
@@ -55,19 +55,27 @@ namespace ZenviNo
             CamerBase camera = CamerProject.Instance.AcqDeviceList[CamerID];
             if (camera == null)
                 return;
-            m_Camertype = camera.m_DeviceType.ToString().TrimStart('_');
+            m_Camertype = camera.TypeName;
             m_Gain = camera.m_Gain;
             m_ExposeTime = (float)camera.m_ExposeTime;
-            if ((camera.m_Image == null || !camera.m_Image.IsInitialized()) && camera.m_bConnected)
-                camera.CaptureImage(true);
-            if (camera.m_Image != null && camera.m_Image.IsInitialized())
-                SetSize(camera.m_Image);
+            HImage image;
+            lock (camera)
+            {
+                if ((camera.m_Image == null || !camera.m_Image.IsInitialized()) && camera.m_bConnected)
+                    camera.CaptureImage(true);
+                image = camera.m_Image;
+            }
+            if (image != null && image.IsInitialized())
+            {
+                himage = image;
+                SetSize(image);
+            }
         }
 
         /// <summary>Sets origin X of operation index and redraws its origin when shown.</summary>
         public void GetoriginX(int index, int value)
         {
-            VisionOperate operate = c_KTvision1.cloneobject.visionOperates[index];
+            VisionOperate operate = OperateAt(index);
             operate.OringinX = value;
             operate.ShowOrigin();
         }
@@ -75,7 +83,7 @@ namespace ZenviNo
         /// <summary>Sets origin Y of operation index and redraws its origin when shown.</summary>
         public void GetoriginY(int index, int value)
         {
-            VisionOperate operate = c_KTvision1.cloneobject.visionOperates[index];
+            VisionOperate operate = OperateAt(index);
             operate.OringinY = value;
             operate.ShowOrigin();
         }
@@ -83,9 +91,20 @@ namespace ZenviNo
         /// <summary>Sets the pixel scale of operation index and redraws its origin when shown.</summary>
         public void Getscale(int index, double value)
         {
-            VisionOperate operate = c_KTvision1.cloneobject.visionOperates[index];
+            VisionOperate operate = OperateAt(index);
             operate.Scale = value;
             operate.ShowOrigin();
+        }
+
+        /// <summary>
+        /// Operation index of the vision screen's store; this one when there is no screen or no
+        /// such index.
+        /// </summary>
+        private VisionOperate OperateAt(int index)
+        {
+            if (c_KTvision1 == null || index < 0 || index >= c_KTvision1.cloneobject.visionOperates.Count)
+                return this;
+            return c_KTvision1.cloneobject.visionOperates[index];
         }
 
         /// <summary>Takes a new image of the camera camName: himage and its size.</summary>
@@ -109,9 +128,9 @@ namespace ZenviNo
         /// </summary>
         private void ShowOrigin()
         {
-            if (!Showorigin || himage == null || !himage.IsInitialized())
-                return;
             C_KTvision screen = c_KTvision1;
+            if (screen == null || !Showorigin || himage == null || !himage.IsInitialized())
+                return;
             string pane = OperateImnum.ToString();
             screen.Showimage(pane, "原点", himage, Camermodel.runcthread);
             using (HImage cross = OriginCross())

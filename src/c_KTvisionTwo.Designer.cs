@@ -49,7 +49,6 @@ partial class c_KTvisionTwo
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "视觉检测";
         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.c_KTvisionTwo_FormClosing);
-        this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.c_KTvisionTwo_FormClosed);
         this.ResumeLayout(false);
 
     }

@@ -33,10 +33,4 @@ public partial class c_KTvisionTwo : Form
         }
         Machine.willExit = true;
     }
-
-    /// <summary>Ends the program, also when the engineering window is only hidden.</summary>
-    private void c_KTvisionTwo_FormClosed(object sender, FormClosedEventArgs e)
-    {
-        Application.Exit();
-    }
 }

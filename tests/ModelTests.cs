@@ -253,8 +253,11 @@ namespace Tests
         public void NothingIsWrittenWhileStartup()
         {
             Project.Instance.configuration.Startup = true;
+            Project.Instance.L_globalVariable.Add(new GlobalVariable { name = "v" });
             Project.SaveParam();
             Project.Instance.configuration.Save();
+            CloneObject.Load().SaveOperate(null);
+            CamerProject.Instance.Save();
             Assert.False(Directory.Exists(Config));
         }
 
@@ -294,20 +297,6 @@ namespace Tests
 
             Assert.Contains("不是项目文件", OutSince(count));
             Assert.Equal("A", Project.Instance.curEngine.L_jobList.Single().jobName);
-        }
-
-        [Fact]
-        public void RunOnceWithoutCameraTellsAndStops()
-        {
-            Cthread job = AddJob("A", 1);
-            int count = OutCount();
-            job.RunMode = RunMode.Once;
-            job.Start();
-            for (int i = 0; i < 100 && job.jobRunStates == JobRunStates.Run; i++)
-                Ui.Pump(50);
-            Assert.Equal(JobRunStates.Stop, job.jobRunStates);
-            Assert.Equal(RunMode.Stop, job.RunMode);
-            Assert.Contains("流程 [A]：未绑定相机", OutSince(count));
         }
 
         [Fact]

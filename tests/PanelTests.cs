@@ -32,6 +32,7 @@ namespace Tests
             Machine.language = Language.Zh;
             Machine.Company = string.Empty;
             UI_IntputMessage.input = string.Empty;
+            c_KTvisionTwo.c_KTvision1 = null;
             UI_Tool.M_instance.RefreshJobList();
         }
 
@@ -92,16 +93,13 @@ namespace Tests
         }
 
         [Fact]
-        public void InputMessageConfirmSetsInputAndCancelLeavesIt()
+        public void CancelledNameAddsNoScheme()
         {
-            Ui.Answer<UI_IntputMessage>(f => { f.txt_input.TextStr = "方案X"; f.btn_confirm.PerformClick(); });
-            new UI_IntputMessage().ShowDialog();
-            Assert.Equal("方案X", UI_IntputMessage.input);
-
-            UI_IntputMessage.input = string.Empty;
-            Ui.Answer<UI_IntputMessage>(f => { f.txt_input.TextStr = "other"; f.btn_cancel.PerformClick(); });
-            new UI_IntputMessage().ShowDialog();
+            UI_IntputMessage.input = "old";
+            Ui.Answer<UI_IntputMessage>(f => { f.txt_input.TextStr = "方案X"; f.btn_cancel.PerformClick(); });
+            Solution.CreateScheme();
             Assert.Equal(string.Empty, UI_IntputMessage.input);
+            Assert.Single(Project.Instance.L_engineList);
         }
 
         [Fact]
@@ -137,6 +135,9 @@ namespace Tests
             UI_Tool.M_instance.RefreshJobList();
             UI_Tool.M_instance.jobView.SelectedNode = UI_Tool.M_instance.jobView.Nodes[0];
             UI_Job panel = UI_Job.M_instance;
+            int count;
+            lock (UI_Out.M_instance.Lines)
+                count = UI_Out.M_instance.Lines.Count;
 
             Click(panel.btn_runOnce);
             Assert.False(panel.btn_runOnce.Enabled);
@@ -147,6 +148,9 @@ namespace Tests
             Assert.True(panel.btn_runOnce.Enabled);
             Assert.True(panel.btn_runLoop.Enabled);
             Assert.Equal(JobRunStates.Stop, job.jobRunStates);
+            Assert.Equal(RunMode.Stop, job.RunMode);
+            lock (UI_Out.M_instance.Lines)
+                Assert.Contains(UI_Out.M_instance.Lines.Skip(count), l => l.EndsWith("流程 [J1]：未绑定相机或相机未连接"));
         }
 
         [Fact]
@@ -168,14 +172,21 @@ namespace Tests
             Project.Show = name => shown = name;
 
             UI_EnginManager manager = UI_EnginManager.Instance;
-            manager.ChangeEn();
-            manager.lst_scheme.SelectedIndex = 1;
-            Click(manager.btn_setCurrent);
+            manager.Show();
+            try
+            {
+                manager.lst_scheme.SelectedIndex = 1;
+                Click(manager.btn_setCurrent);
 
-            Assert.Same(second, Project.Instance.curEngine);
-            Assert.Equal("方案2", shown);
-            Assert.Equal(new[] { "J2" }, UI_Tool.M_instance.jobView.Nodes.Cast<TreeNode>().Select(n => n.Text));
-            Assert.EndsWith("(当前)", (string)manager.lst_scheme.Items[1]);
+                Assert.Same(second, Project.Instance.curEngine);
+                Assert.Equal("方案2", shown);
+                Assert.Equal(new[] { "J2" }, UI_Tool.M_instance.jobView.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.EndsWith("(当前)", (string)manager.lst_scheme.Items[1]);
+            }
+            finally
+            {
+                manager.Hide();
+            }
         }
 
         [Fact]
@@ -186,19 +197,25 @@ namespace Tests
             Project.Instance.L_engineList.Add(second);
             Project.Instance.curEngine = second;
             UI_EnginManager manager = UI_EnginManager.Instance;
-            manager.ChangeEn();
+            manager.Show();
+            try
+            {
+                manager.lst_scheme.SelectedIndex = 1;
+                Click(manager.btn_delete);
+                Assert.Same(first, Project.Instance.curEngine);
+                Assert.Single(Project.Instance.L_engineList);
 
-            manager.lst_scheme.SelectedIndex = 1;
-            Click(manager.btn_delete);
-            Assert.Same(first, Project.Instance.curEngine);
-            Assert.Single(Project.Instance.L_engineList);
-
-            string told = null;
-            Ui.Answer<UI_MessageBox>(f => { told = f.lbl_info.Text; f.btn_ok.PerformClick(); });
-            manager.lst_scheme.SelectedIndex = 0;
-            Click(manager.btn_delete);
-            Assert.Single(Project.Instance.L_engineList);
-            Assert.Contains("至少保留一个方案", told);
+                string told = null;
+                Ui.Answer<UI_MessageBox>(f => { told = f.lbl_info.Text; f.btn_ok.PerformClick(); });
+                manager.lst_scheme.SelectedIndex = 0;
+                Click(manager.btn_delete);
+                Assert.Single(Project.Instance.L_engineList);
+                Assert.Contains("至少保留一个方案", told);
+            }
+            finally
+            {
+                manager.Hide();
+            }
         }
 
         [Fact]
@@ -245,7 +262,11 @@ namespace Tests
                 Assert.Equal(folder, camera.m_ImageFolder);
                 Assert.True(camera.m_bConnected);
                 Assert.Equal("相机T", UI_CamerList.Instance.lv_camera.Items[count].Text);
-                Assert.Contains("相机T", File.ReadAllText(Path.Combine(Config, "Camera.json")));
+
+                var loaded = Assert.IsType<VirtualCamera>(CamerProject.Load().AcqDeviceList.Last());
+                Assert.Equal("相机T", loaded.m_CamName);
+                Assert.Equal(folder, loaded.m_ImageFolder);
+                Assert.True(loaded.m_bConnected);
             }
             finally
             {

@@ -11,30 +11,36 @@ using ZenviNo;
 
 namespace Tests
 {
-    /// <summary>The vision screen, its layouts, the operation store and the cameras.</summary>
+    /// <summary>
+    /// The vision screen, its layouts, the operation store and the cameras. Each test starts with
+    /// a project read afresh, Chinese captions, no cameras and no operation store file.
+    /// </summary>
     public class VisionTests : IDisposable
     {
-        readonly FromType savedLayout;
         readonly string folder = Path.Combine(Path.GetTempPath(), "vision-" + Guid.NewGuid().ToString("N"));
 
         public VisionTests()
         {
-            savedLayout = Project.Instance.FromType;
-            Project.Instance.configuration.Startup = false;
-            File.Delete(CloneObject.OperateFile);
-            CamerProject.Instance.AcqDeviceList.Clear();
+            Reset();
             Directory.CreateDirectory(folder);
         }
 
         public void Dispose()
         {
-            Project.Instance.FromType = savedLayout;
+            Reset();
+            Directory.Delete(folder, true);
+        }
+
+        static void Reset()
+        {
+            Project.Reload();
             Project.Instance.configuration.Startup = false;
+            Machine.language = Language.Zh;
             c_KTvisionTwo.c_KTvision1 = null;
             CamerProject.Instance.AcqDeviceList.Clear();
-            File.Delete(CloneObject.OperateFile);
-            File.Delete(CamerProject.CameraFile);
-            Directory.Delete(folder, true);
+            foreach (string file in new[] { CloneObject.OperateFile, CamerProject.CameraFile })
+                if (File.Exists(file))
+                    File.Delete(file);
         }
 
         static HImage Image(int width, int height) { return new HImage(new Bitmap(width, height)); }
@@ -101,9 +107,13 @@ namespace Tests
         }
 
         [Fact]
-        public void OperationStoreHoldsEveryKeyAndSurvivesSaveAndLoad()
+        public void OperationStoreFillsEveryKeyAndSurvivesSaveAndLoad()
         {
+            Directory.CreateDirectory(Path.GetDirectoryName(CloneObject.OperateFile));
+            File.WriteAllText(CloneObject.OperateFile, "{\"operasetstr\":{\"1画布\":{\"m_operanameorignex\":7}}}");
             CloneObject store = CloneObject.Load();
+            Assert.Equal(7, store.operasetstr["1画布"].m_operanameorignex);
+            Assert.Equal("#FF0000", store.operasetstr["1画布"].m_operanamengcolor);
             Assert.Equal(32, store.operasetstr.Count);
             foreach (string key in new[] { "1画布", "2画布-2窗口", "3画布-3窗口", "4画布-4窗口", "6画布1-6窗口", "6画布2-6窗口", "9画布-9窗口", "不绑定" })
             {
@@ -119,27 +129,6 @@ namespace Tests
             CloneObject loaded = CloneObject.Load();
             Assert.Equal(321, loaded.operasetstr["4画布-2窗口"].m_operanameorignex);
             Assert.Equal(2, loaded.visionOperates.Single(o => o.Operatename == "Locate").CamerID);
-        }
-
-        [Fact]
-        public void LoadAddsTheMissingKeysToAnOlderFile()
-        {
-            Directory.CreateDirectory(Path.GetDirectoryName(CloneObject.OperateFile));
-            File.WriteAllText(CloneObject.OperateFile, "{\"operasetstr\":{\"1画布\":{\"m_operanameorignex\":7}}}");
-            CloneObject store = CloneObject.Load();
-            Assert.Equal(7, store.operasetstr["1画布"].m_operanameorignex);
-            Assert.Equal("#FF0000", store.operasetstr["1画布"].m_operanamengcolor);
-            Assert.Equal(32, store.operasetstr.Count);
-        }
-
-        [Fact]
-        public void NothingIsSavedWhileAResetWaitsForTheRestart()
-        {
-            Project.Instance.configuration.Startup = true;
-            CloneObject.Load().SaveOperate(null);
-            CamerProject.Instance.Save();
-            Assert.False(File.Exists(CloneObject.OperateFile));
-            Assert.False(File.Exists(CamerProject.CameraFile));
         }
 
         [Fact]
@@ -164,17 +153,6 @@ namespace Tests
             var empty = new VirtualCamera("Cam2", folder);
             Assert.True(empty.Connect());
             Assert.False(empty.CaptureImage(true));
-        }
-
-        [Fact]
-        public void CameraListSurvivesSaveAndLoad()
-        {
-            CamerProject.Instance.AcqDeviceList.Add(new VirtualCamera("Cam1", folder) { m_Gain = 3 });
-            CamerProject.Instance.Save();
-            var camera = Assert.IsType<VirtualCamera>(CamerProject.Load().AcqDeviceList.Single());
-            Assert.Equal(folder, camera.m_ImageFolder);
-            Assert.Equal(3, camera.m_Gain);
-            Assert.True(camera.m_bConnected);
         }
 
         [Fact]

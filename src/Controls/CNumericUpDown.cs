@@ -7,17 +7,11 @@ namespace ZenviNo.Controls
     /// <summary>
     /// A numeric up-down with a double Value. Values outside MinValue..MaxValue are clamped;
     /// ValueChanged is raised when the value changes, by the user or by code. A double-click on
-    /// the inner control raises this control's DoubleClick.
+    /// the inner text box raises this control's DoubleClick.
     /// </summary>
     public partial class CNumericUpDown : UserControl
     {
         public event DValueChanged ValueChanged;
-
-        /// <summary>
-        /// Set once a double-click has been forwarded, cleared by the next single press, so a
-        /// double-click reported as both DoubleClick and MouseDoubleClick is forwarded once.
-        /// </summary>
-        private bool doubleClickForwarded;
 
         public CNumericUpDown()
         {
@@ -25,11 +19,7 @@ namespace ZenviNo.Controls
             // The text part of the up-down; its arrow buttons are left out, so quick clicks on
             // them are no double-click.
             foreach (TextBox child in numericUpDown1.Controls.OfType<TextBox>())
-            {
-                child.MouseDown += inner_MouseDown;
-                child.DoubleClick += inner_DoubleClick;
-                child.MouseDoubleClick += inner_DoubleClick;
-            }
+                child.DoubleClick += (s, e) => OnDoubleClick(EventArgs.Empty);
         }
 
         public int DecimalPlaces
@@ -75,20 +65,6 @@ namespace ZenviNo.Controls
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
         {
             ValueChanged?.Invoke((double)numericUpDown1.Value);
-        }
-
-        private void inner_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Clicks == 1)
-                doubleClickForwarded = false;
-        }
-
-        private void inner_DoubleClick(object sender, EventArgs e)
-        {
-            if (doubleClickForwarded)
-                return;
-            doubleClickForwarded = true;
-            OnDoubleClick(EventArgs.Empty);
         }
     }
 }
