@@ -195,12 +195,16 @@ namespace Tests
         [Fact]
         public void FontsetOkStoresTheEntryOfTheSelectedWindow()
         {
-            Project.Instance.FromType = FromType.Four;
+            Project.Instance.FromType = FromType.One;
             using (var screen = new C_KTvision())
             using (var form = new UI_Fontset(screen))
             {
                 form.Show();
                 Ui.Pump();
+                // Choosing "4画布" puts that layout on the vision screen.
+                Field<ZenviNo.Controls.CComboBox>(form, "cComboBox1").SelectedIndex = 3;
+                Assert.Equal(FromType.Four, Project.Instance.FromType);
+                Assert.Same(C_FourImage.M_instance, screen.panel1.Controls[0]);
                 Field<ZenviNo.Controls.CComboBox>(form, "cComboBox2").SelectedIndex = 2;
                 Field<ZenviNo.Controls.CNumericUpDown>(form, "cNumericUpDown2").Value = 123;
                 Field<ZenviNo.Controls.CButton>(form, "cButton1").Controls.OfType<Button>().Single().PerformClick();
