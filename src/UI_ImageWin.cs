@@ -48,29 +48,45 @@ namespace ZenviNo
         }
 
         /// <summary>
-        /// Shows the image and keeps it as currentImage. From another thread the display is
-        /// passed to the UI thread, or, while the window has no handle, waits until it has one
-        /// (or the next image comes).
+        /// Shows the image and keeps the window's copy as currentImage. From another thread the
+        /// display is done on the UI thread before this returns, or, while the window has no
+        /// handle, a copy waits until it has one (or the next image comes).
         /// </summary>
         public void ShowImage(HImage image)
         {
-            currentImage = image;
             if (Thread.CurrentThread == uiThread)
             {
-                pendingImage = null;
-                hwc_imageWindow.HobjectToHimage(image);
+                Interlocked.Exchange(ref pendingImage, null)?.Dispose();
+                Display(image);
                 return;
             }
-            pendingImage = image;
+            // The caller's image may be freed once this returns (a camera's next frame), so the
+            // window takes its copy before the worker goes on.
             if (IsHandleCreated)
-                BeginInvoke(new Action(ShowPending));
+                Invoke(new Action(() => Display(image)));
+            else
+            {
+                HImage copy = image.CopyImage();
+                currentImage = copy;
+                Interlocked.Exchange(ref pendingImage, copy)?.Dispose();
+            }
         }
 
         private void ShowPending()
         {
             HImage image = Interlocked.Exchange(ref pendingImage, null);
             if (image != null)
-                hwc_imageWindow.HobjectToHimage(image);
+            {
+                Display(image);
+                image.Dispose();
+            }
+        }
+
+        /// <summary>Shows the image; currentImage is the window's own copy of it.</summary>
+        private void Display(HImage image)
+        {
+            hwc_imageWindow.HobjectToHimage(image);
+            currentImage = hwc_imageWindow.h_Image;
         }
     }
 }

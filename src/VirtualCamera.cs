@@ -56,7 +56,11 @@ namespace ZenviNo
                 HImage image = new HImage();
                 image.ReadImage(Path.Combine(m_ImageFolder, files[m_FileIndex]));
                 m_FileIndex = (m_FileIndex + 1) % files.Length;
+                // m_Image is the camera's own frame: the one it replaces is freed, and whoever
+                // keeps a frame keeps a copy.
+                HImage previous = m_Image;
                 m_Image = image;
+                previous?.Dispose();
                 return true;
             }
             catch (Exception ex)

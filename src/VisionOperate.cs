@@ -63,12 +63,8 @@ namespace ZenviNo
             {
                 if ((camera.m_Image == null || !camera.m_Image.IsInitialized()) && camera.m_bConnected)
                     camera.CaptureImage(true);
-                image = camera.m_Image;
-            }
-            if (image != null && image.IsInitialized())
-            {
-                himage = image;
-                SetSize(image);
+                if (camera.m_Image != null && camera.m_Image.IsInitialized())
+                    Updataimage(Index, camera.m_Image, camera.m_CamName);
             }
         }
 
@@ -107,12 +103,14 @@ namespace ZenviNo
             return c_KTvision1.cloneobject.visionOperates[index];
         }
 
-        /// <summary>Takes a new image of the camera camName: himage and its size.</summary>
+        /// <summary>Takes a copy of a new image of the camera camName as himage, with its size.</summary>
         public void Updataimage(int index, HImage image, string camName)
         {
-            himage = image;
-            if (image != null && image.IsInitialized())
-                SetSize(image);
+            HImage previous = himage;
+            himage = image != null && image.IsInitialized() ? image.CopyImage() : null;
+            previous?.Dispose();
+            if (himage != null)
+                SetSize(himage);
         }
 
         private void SetSize(HImage image)

@@ -47,6 +47,13 @@ namespace HalconDotNet
             Bitmap = loaded;
         }
 
+        /// <summary>A copy of the image with pixels of its own.</summary>
+        public HImage CopyImage()
+        {
+            if (!IsInitialized()) throw new InvalidOperationException("The image is not initialized");
+            return new HImage(new Bitmap(Bitmap));
+        }
+
         /// <summary>Writes the image as "bmp", "jpg"/"jpeg", "png" or "tiff"/"tif". fillColor is
         /// ignored (the images have no undefined pixels). A path without extension gets the
         /// format's extension.</summary>
