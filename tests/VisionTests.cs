@@ -80,10 +80,23 @@ namespace Tests
                 Assert.Equal(40, layout.hWindow_Final5.h_Image.Bitmap.Width);
                 Assert.Null(layout.hWindow_Final4.h_Image);
 
+                screen.mainUIOperate.ClearWindow(screen.panel1);
+                Assert.Null(layout.hWindow_Final5.h_Image);
+
                 screen.UNbinding = true;
                 screen.Showimage("5", "test", Image(20, 10), VisionOperate.Camermodel.runcthread);
                 Assert.Equal(20, screen.hWindow_Final1.h_Image.Bitmap.Width);
             }
+        }
+
+        [Fact]
+        public void ImageViewerShowsAnImageFileAndRefusesOtherFiles()
+        {
+            var viewer = new C_PImgeshow();
+            Assert.True(viewer.Imageshow(Path.Combine(folder, SaveImage("a.png", 12, 9))));
+            Assert.Equal(12, viewer.hWindow_Final1.h_Image.Bitmap.Width);
+            File.WriteAllText(Path.Combine(folder, "b.png"), "no image");
+            Assert.False(viewer.Imageshow(Path.Combine(folder, "b.png")));
         }
 
         [Fact]
