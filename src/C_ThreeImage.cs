@@ -17,7 +17,7 @@ namespace ZenviNo
         {
             get
             {
-                if (m_instance == null || m_instance.IsDisposed)
+                if (m_instance == null)
                     m_instance = new C_ThreeImage();
                 return m_instance;
             }

@@ -107,9 +107,11 @@ namespace ZenviNo
                 return false;
             }
             HalconDotNet.HImage image;
+            // The job's own copy is taken under the camera's lock: another capture on the camera
+            // frees the frame it replaces.
             lock (camera)
             {
-                image = camera.CaptureImage(true) ? camera.m_Image : null;
+                image = camera.CaptureImage(true) ? camera.m_Image.CopyImage() : null;
             }
             if (image == null)
             {
@@ -120,6 +122,7 @@ namespace ZenviNo
             }
             if (window != null)
                 window.ShowImage(image);
+            image.Dispose();
             return true;
         }
 

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -218,18 +219,18 @@ namespace ZenviNo
             {
                 // Pending UI messages are pumped before saving and stopping jobs.
                 Application.DoEvents();
-                // With no engine or no job, the method logs a message and returns before the catch
-                // and before Hide, so the window stays visible.
+                // With no engine or no job, the method logs a message and skips the save and the
+                // stop; the window is hidden all the same.
                 if (Project.Instance.L_engineList.Count == 0)
                 {
                     UI_Out.M_instance.Output("当前项目中未添加任何方案，请先新建方案",Color.Black);
-                    return;
                 }
-                if (Project.Instance.curEngine.L_jobList.Count == 0)
+                else if (Project.Instance.curEngine.L_jobList.Count == 0)
                 {
                     UI_Out.M_instance.OutputMsg("当前方案中未添加任何流程，请先新建流程", Color.Black);
-                    return;
                 }
+                else
+                {
                     // Parameters are saved before the jobs are stopped, so the saved state is what
                     // was loaded while running.
                     Project.SaveParam();
@@ -238,6 +239,7 @@ namespace ZenviNo
                         mJob.RunMode = RunMode.Stop;
                         mJob.Stop();
                     }
+                }
                 // Collect twice around WaitForPendingFinalizers, so objects freed by finalizers,
                 // such as HALCON handles, are also reclaimed.
                 GC.Collect();
@@ -342,6 +344,8 @@ namespace ZenviNo
                             Machine.Company = "Sample Optics Works";
                         if (Machine.Company == "样例光学工坊")
                             comname.Text = "Sample Optics Works";
+                        else
+                            comname.Text = Machine.Company;
                     }
                     break;
                 case Language.Zh:
@@ -378,6 +382,7 @@ namespace ZenviNo
             {
                 case Language.En:
                     {
+                        this.toolStripButton1.Text = "Communication Settings";
                         toolStripButton10.Text = "Global variable";
                         this.toolStripButton3.Text = "Export Project";
                         this.toolStripButton4.Text = "Import Project";
@@ -544,9 +549,18 @@ namespace ZenviNo
         /// </summary>
         private void 打开图像ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Project.CheckLimit()) return;//检查授权
+            ImportImage();
+        }
+
+        /// <summary>
+        /// Import image, behind the licence check: asks for an image file and shows it in the image
+        /// window.
+        /// </summary>
+        internal void ImportImage()
+        {
             try
             {
-                if (!Project.CheckLimit()) return;//检查授权
                 Log.SaveLog("主界面", "导入图像");
                 OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.FileName = string.Empty;
@@ -555,12 +569,12 @@ namespace ZenviNo
                     case Language.En:
                         openFileDialog.Title = "Please select the image file";
                         openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-                        openFileDialog.Filter = "Image(*.jpg)|*.jpg|Image(*.tif)|*.tif|Image(*.png)|*.txt|Image(*.bmp)|*.bmp|Image(*.*)|*.*";
+                        openFileDialog.Filter = "Image(*.jpg)|*.jpg|Image(*.tif)|*.tif|Image(*.png)|*.png|Image(*.bmp)|*.bmp|Image(*.*)|*.*";
                         break;
                     case Language.Zh:
                         openFileDialog.Title = "请选择图像文件";
                         openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-                        openFileDialog.Filter = "图像文件(*.jpg)|*.jpg|图像文件(*.tif)|*.tif|图像文件(*.png)|*.txt|图像文件(*.bmp)|*.bmp|图像文件(*.*)|*.*";
+                        openFileDialog.Filter = "图像文件(*.jpg)|*.jpg|图像文件(*.tif)|*.tif|图像文件(*.png)|*.png|图像文件(*.bmp)|*.bmp|图像文件(*.*)|*.*";
                         break;
                     default:
                         break;
@@ -937,12 +951,12 @@ namespace ZenviNo
                     case Language.En:
                         saveFileDialog.FileName = DateTime.Now.ToString("yyyy_MM_dd") + "_" + count.ToString();
                         saveFileDialog.Title = "Please Select Image Path";
-                        saveFileDialog.Filter = "Image(*.bmp)|*.bmp|Image(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.txt|Image File(*.*)|*.*";
+                        saveFileDialog.Filter = "Image(*.bmp)|*.bmp|Image(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.png|Image File(*.*)|*.*";
                         break;
                     case Language.Zh:
                         saveFileDialog.FileName = DateTime.Now.ToString("yyyy_MM_dd") + "_" + count.ToString();
                         saveFileDialog.Title = "请选择图像保存路径";
-                        saveFileDialog.Filter = "图像文件(*.bmp)|*.bmp|图像文件(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.txt|Image File(*.*)|*.*";
+                        saveFileDialog.Filter = "图像文件(*.bmp)|*.bmp|图像文件(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.png|Image File(*.*)|*.*";
                         break;
                     default:
                         break;
@@ -991,9 +1005,17 @@ namespace ZenviNo
 
         private void 保存窗体ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Project.CheckLimit()) return;//检查授权
+            SaveWindowImage();
+        }
+
+        /// <summary>
+        /// Save window image, behind the licence check: writes what the active image window shows.
+        /// </summary>
+        internal void SaveWindowImage()
+        {
             try
             {
-                if (!Project.CheckLimit()) return;//检查授权
                 Log.SaveLog("主界面", "保存窗口照片");
                 if (!Directory.Exists(imageSavePath))
                 {
@@ -1013,18 +1035,18 @@ namespace ZenviNo
                     case Language.En:
                         saveFileDialog.FileName = DateTime.Now.ToString("yyyy_MM_dd") + "_" + count.ToString();
                         saveFileDialog.Title = "Please Select Image Path";
-                        saveFileDialog.Filter = "Image(*.bmp)|*.bmp|Image(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.txt|Image File(*.*)|*.*";
+                        saveFileDialog.Filter = "Image(*.bmp)|*.bmp|Image(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.png|Image File(*.*)|*.*";
                         break;
                     case Language.Zh:
                         saveFileDialog.FileName = DateTime.Now.ToString("yyyy_MM_dd") + "_" + count.ToString();
                         saveFileDialog.Title = "请选择图像保存路径";
-                        saveFileDialog.Filter = "图像文件(*.bmp)|*.bmp|图像文件(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.txt|Image File(*.*)|*.*";
+                        saveFileDialog.Filter = "图像文件(*.bmp)|*.bmp|图像文件(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.png|Image File(*.*)|*.*";
                         break;
                     default:
                         break;
                 }
                 // This filter replaces the language-specific one set above.
-                saveFileDialog.Filter = "Image File(*.bmp)|*.bmp|图像文件(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.txt|Image File(*.*)|*.*";
+                saveFileDialog.Filter = "Image File(*.bmp)|*.bmp|图像文件(*.jpg)|*.jpg|Image File|*.tif|Image File(*.png)|*.png|Image File(*.*)|*.*";
                 saveFileDialog.InitialDirectory = imageSavePath;
 
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
@@ -1118,9 +1140,17 @@ namespace ZenviNo
 
         private void 界面截屏ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Project.CheckLimit()) return;
+            Screenshot();
+        }
+
+        /// <summary>
+        /// Screenshot, behind the licence check: writes the primary screen to the file chosen.
+        /// </summary>
+        internal void Screenshot()
+        {
             try
             {
-                if (!Project.CheckLimit()) return;
                 Log.SaveLog("主界面", "界面截图");
 
                 // Only the primary screen is captured, from its top-left corner at its full pixel
@@ -1149,9 +1179,10 @@ namespace ZenviNo
                 }
                 saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                 saveFileDialog.FileName = DateTime.Now.ToString("yyyy_MM_dd");
-                // Image.Save without a format picks the encoder from the extension when there is
-                // one.
-                if (saveFileDialog.ShowDialog() == DialogResult.OK) img.Save(saveFileDialog.FileName);
+                // The image is written in the format of the chosen filter entry (FilterIndex counts
+                // from 1): jpg, tif, png or bmp.
+                ImageFormat[] formats = { ImageFormat.Jpeg, ImageFormat.Tiff, ImageFormat.Png, ImageFormat.Bmp };
+                if (saveFileDialog.ShowDialog() == DialogResult.OK) img.Save(saveFileDialog.FileName, formats[saveFileDialog.FilterIndex - 1]);
             }
             catch (System.Exception ex)
             {
@@ -1208,9 +1239,18 @@ namespace ZenviNo
         /// </summary>
         private void 参数重置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!Project.CheckLimit()) return;
+            ResetParameters();
+        }
+
+        /// <summary>
+        /// Parameter reset, behind the licence check: after a confirmation, deletes the project,
+        /// backup and last-state folders and the configuration file, then ends the program.
+        /// </summary>
+        internal void ResetParameters()
+        {
             try
             {
-                if (!Project.CheckLimit()) return;
                 Log.SaveLog("主界面", "参数重置");
 
                 switch (Machine.language)
@@ -1255,6 +1295,9 @@ namespace ZenviNo
                 // Startup is set only after every delete has succeeded; a failed delete goes to
                 // the catch and leaves it unchanged.
                 Project.Instance.configuration.Startup = true;
+                // The program ends as closing its vision screen does; with Startup set, nothing is
+                // written back into Config\.
+                c_KTvisionTwo.c_KTvision1?.FindForm()?.Close();
             }
             catch (Exception ex)
             {
@@ -1764,6 +1807,7 @@ namespace ZenviNo
                 return;
             if (this.Visible)
             {
+                TimeSpan previous = Machine.runTime;
                 Machine.runTime = Machine.runTime + (DateTime.Now - Machine.lastTime);
                 Machine.lastTime = DateTime.Now;
                 switch (Machine.language)
@@ -1777,9 +1821,8 @@ namespace ZenviNo
                     default:
                         break;
                 }
-                // Parameters are saved only on a tick where total run hours is an exact multiple
-                // of 0.5.
-                if (Machine.runTime.TotalHours % 0.5 == 0)
+                // Parameters are saved on the tick where the run time crosses a half-hour mark.
+                if ((int)(Machine.runTime.TotalHours * 2) > (int)(previous.TotalHours * 2))
                 {
                     Project.SaveParam();
                 }

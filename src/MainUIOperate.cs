@@ -16,7 +16,8 @@ namespace ZenviNo
     public partial class MainUIOperate
     {
         /// <summary>
-        /// This is used only to print the error message when SelectHWshowImage fails.
+        /// The vision screen: SelecImagewin puts the layout into its panel1, and SelectHWshowImage
+        /// prints its error message on it.
         /// </summary>
         C_KTvision c_KTvision;
 
@@ -287,8 +288,9 @@ namespace ZenviNo
                     case FromType.Twelve:
                         #region 十二通道选中显示
 
-                        // Twelve is handled only in this method. The other two methods in this
-                        // class have no case for it.
+                        // Of the display methods, only this one handles Twelve: ClearSelectWindow
+                        // and ClearWindow have no case for it. SelecImagewin puts its layout on
+                        // the screen.
                         foreach (Control item7 in control.Controls)
                         {
                             if (item7.GetType().ToString() == "ZenviNo.C_OneImage" || item7.GetType().ToString() == "ZenviNo.C_TwoImage" || item7.GetType().ToString() == "ZenviNo.C_ThreeImage" || item7.GetType().ToString() == "ZenviNo.C_FourImage" ||

@@ -65,13 +65,6 @@ namespace ZenviNo
             get { return Path.Combine(Configuration.Systempath, "Config", "Project", "Project.json"); }
         }
 
-        /// <summary>Forgets the project, so the next Instance reads it again (tests).</summary>
-        internal static void Reload()
-        {
-            lock (locker)
-                m_instance = null;
-        }
-
         private static Project Load()
         {
             Configuration configuration = new Configuration();
@@ -180,8 +173,9 @@ namespace ZenviNo
         }
 
         /// <summary>
-        /// Writes the project to Config\Project\Project.json and the configuration to
-        /// Config\Configuration.ini; nothing while configuration.Startup is set.
+        /// Writes the project to Config\Project\Project.json, the configuration to
+        /// Config\Configuration.ini and the camera list to Config\Project\Camera.json; nothing
+        /// while configuration.Startup is set.
         /// </summary>
         public static void SaveParam()
         {
@@ -191,6 +185,7 @@ namespace ZenviNo
             Directory.CreateDirectory(Path.GetDirectoryName(ProjectFile));
             project.WriteProject(ProjectFile);
             project.configuration.Save();
+            CamerProject.Instance.Save();
         }
 
         /// <summary>Asks for a .pro file and writes the whole project to it.</summary>

@@ -679,9 +679,9 @@ namespace ZenviNo
             if (visionOperate == null)
                 return;
             int index = this.C_KTvision.cloneobject.visionOperates.IndexOf(visionOperate);
-            if (visionOperate.Circlesize != cNumericUpDown2.Value)
+            if (visionOperate.Circlesize * 2 != cNumericUpDown2.Value)
             {
-                Log.SaveLog("操作类" + visionOperate.Operatename + "圆心直径", visionOperate.Circlesize.ToString(), value.ToString());
+                Log.SaveLog("操作类" + visionOperate.Operatename + "圆心直径", (visionOperate.Circlesize * 2).ToString(), value.ToString());
                 // This converts the entered diameter back to the stored radius. For example,
                 // entering 10 stores 5.
                 visionOperate.Circlesize = cNumericUpDown2.Value / 2;

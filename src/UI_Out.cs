@@ -23,13 +23,7 @@ namespace ZenviNo
             }
         }
 
-        /// <summary>
-        /// Every line written so far ("HH:mm:ss text"), oldest first. Lock it to read it while jobs
-        /// run.
-        /// </summary>
-        public readonly List<string> Lines = new List<string>();
-
-        /// <summary>Lines not yet in the text box (locked with Lines).</summary>
+        /// <summary>Lines not yet in the text box (locked).</summary>
         private readonly List<KeyValuePair<string, Color>> pending = new List<KeyValuePair<string, Color>>();
         /// <summary>The thread that made the panel; only it touches the text box.</summary>
         private readonly Thread uiThread = Thread.CurrentThread;
@@ -50,11 +44,8 @@ namespace ZenviNo
         public void Output(string text, Color color)
         {
             string line = DateTime.Now.ToString("HH:mm:ss") + " " + text;
-            lock (Lines)
-            {
-                Lines.Add(line);
+            lock (pending)
                 pending.Add(new KeyValuePair<string, Color>(line, color));
-            }
             if (Thread.CurrentThread == uiThread)
                 AppendPending();
             else if (rtb_output.IsHandleCreated)
@@ -72,7 +63,7 @@ namespace ZenviNo
         private void AppendPending()
         {
             KeyValuePair<string, Color>[] lines;
-            lock (Lines)
+            lock (pending)
             {
                 lines = pending.ToArray();
                 pending.Clear();

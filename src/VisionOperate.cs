@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Drawing.Drawing2D;
 using HalconDotNet;
 using static c_KTvisionTwo;
 
@@ -58,7 +56,6 @@ namespace ZenviNo
             m_Camertype = camera.TypeName;
             m_Gain = camera.m_Gain;
             m_ExposeTime = (float)camera.m_ExposeTime;
-            HImage image;
             lock (camera)
             {
                 if ((camera.m_Image == null || !camera.m_Image.IsInitialized()) && camera.m_bConnected)
@@ -115,14 +112,13 @@ namespace ZenviNo
 
         private void SetSize(HImage image)
         {
-            m_Width = image.Bitmap.Width;
-            m_Height = image.Bitmap.Height;
+            image.GetImageSize(out m_Width, out m_Height);
             m_camerwh = m_Width + "*" + m_Height;
         }
 
         /// <summary>
-        /// With Showorigin and an image, shows the image again in its pane with the origin cross
-        /// over it.
+        /// With Showorigin and an image, shows the image again in its pane with the origin mark
+        /// over it: a green cross and a circle of radius Circlesize.
         /// </summary>
         private void ShowOrigin()
         {
@@ -131,35 +127,19 @@ namespace ZenviNo
                 return;
             string pane = OperateImnum.ToString();
             screen.Showimage(pane, "原点", himage, Camermodel.runcthread);
-            using (HImage cross = OriginCross())
+            int width, height;
+            himage.GetImageSize(out width, out height);
+            HObject cross, circle;
+            HOperatorSet.GenCrossContourXld(out cross, OringinY, OringinX, 2 * System.Math.Max(10, System.Math.Min(width, height) / 20), 0);
+            HOperatorSet.GenCircleContourXld(out circle, OringinY, OringinX, Circlesize, 0, 2 * System.Math.PI, "positive", 1);
+            foreach (HObject mark in new[] { cross, circle })
             {
                 if (screen.UNbinding || Project.Instance.FromType == FromType.UN || Project.Instance.FromType == FromType.OneT)
-                    screen.hWindow_Final1.DispObj(cross, "green");
+                    screen.hWindow_Final1.DispObj(mark, "green");
                 else
-                    screen.mainUIOperate.SelectDispobj(screen.panel1, cross, pane, "green");
+                    screen.mainUIOperate.SelectDispobj(screen.panel1, mark, pane, "green");
+                mark.Dispose();
             }
-        }
-
-        /// <summary>
-        /// An overlay of the image's size, transparent but for a green cross and circle at the
-        /// origin.
-        /// </summary>
-        private HImage OriginCross()
-        {
-            int width = himage.Bitmap.Width, height = himage.Bitmap.Height;
-            Bitmap bitmap = new Bitmap(width, height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-            using (Graphics g = Graphics.FromImage(bitmap))
-            using (Pen pen = new Pen(Color.Lime, System.Math.Max(1, width / 400)))
-            {
-                g.Clear(Color.Transparent);
-                g.SmoothingMode = SmoothingMode.AntiAlias;
-                int arm = System.Math.Max(10, System.Math.Min(width, height) / 20);
-                float r = (float)Circlesize;
-                g.DrawLine(pen, OringinX - arm, OringinY, OringinX + arm, OringinY);
-                g.DrawLine(pen, OringinX, OringinY - arm, OringinX, OringinY + arm);
-                g.DrawEllipse(pen, OringinX - r, OringinY - r, 2 * r, 2 * r);
-            }
-            return new HImage(bitmap);
         }
     }
 }

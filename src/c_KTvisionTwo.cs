@@ -12,9 +12,11 @@ public partial class c_KTvisionTwo : Form
 
     public c_KTvisionTwo()
     {
+        // The project is read first: it loads the configuration, whose language the vision
+        // screen's captions follow.
+        string title = Project.Instance.configuration.ProgramTitle0;
         InitializeComponent();
         c_KTvision1 = c_KTvision;
-        string title = Project.Instance.configuration.ProgramTitle0;
         Text = Machine.language == Language.En ? "Vision Inspection" : "视觉检测";
         if (!string.IsNullOrEmpty(title))
             Text += " - " + title;

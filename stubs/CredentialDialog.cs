@@ -12,8 +12,6 @@ namespace Ookii.Dialogs.WinForms
         string userName = "";
         string password = "";
 
-        public CredentialDialog() { }
-
         public CredentialDialog(IContainer container)
         {
             container?.Add(this);
@@ -58,11 +56,9 @@ namespace Ookii.Dialogs.WinForms
             }
         }
 
-        public DialogResult ShowDialog() { return ShowDialog(null); }
-
         /// <summary>Asks for a user name and a password. On OK sets UserName, then Password
         /// (raising their events when they change) and IsSaveChecked.</summary>
-        public DialogResult ShowDialog(IWin32Window owner)
+        public DialogResult ShowDialog()
         {
             using (var form = new Form())
             {
@@ -90,7 +86,7 @@ namespace Ookii.Dialogs.WinForms
                 form.AcceptButton = ok;
                 form.CancelButton = cancel;
 
-                DialogResult result = owner != null ? form.ShowDialog(owner) : form.ShowDialog();
+                DialogResult result = form.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     UserName = userBox.Text;

@@ -1,5 +1,5 @@
 // Stand-in for HALCON's .NET library (HalconDotNet): only the members this program calls,
-// images held as System.Drawing bitmaps and windows drawn with GDI+.
+// images held as System.Drawing bitmaps, XLD contours as point lists, windows drawn with GDI+.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,23 +10,28 @@ using System.Windows.Forms;
 
 namespace HalconDotNet
 {
-    /// <summary>An iconic object. Here it only ever holds a bitmap (or nothing).</summary>
+    /// <summary>An iconic object. Here it holds a bitmap (an image), XLD contours, or nothing.</summary>
     public class HObject : IDisposable
     {
         public HObject() { }
 
         /// <summary>Takes ownership of the bitmap.</summary>
-        public HObject(Bitmap bitmap) { Bitmap = bitmap; }
+        internal HObject(Bitmap bitmap) { Bitmap = bitmap; }
 
-        /// <summary>The pixels of the object, or null when it is not initialized.</summary>
-        public Bitmap Bitmap { get; protected internal set; }
+        /// <summary>The pixels of the object, or null when it holds no image.</summary>
+        internal Bitmap Bitmap { get; set; }
 
-        public bool IsInitialized() { return Bitmap != null; }
+        /// <summary>The contours of the object, each a polyline of (column, row) points in image
+        /// coordinates, or null when it holds no contours.</summary>
+        internal PointF[][] Contours { get; set; }
+
+        public bool IsInitialized() { return Bitmap != null || Contours != null; }
 
         public void Dispose()
         {
             Bitmap?.Dispose();
             Bitmap = null;
+            Contours = null;
         }
     }
 
@@ -35,16 +40,23 @@ namespace HalconDotNet
         public HImage() { }
 
         /// <summary>Takes ownership of the bitmap.</summary>
-        public HImage(Bitmap bitmap) : base(bitmap) { }
+        internal HImage(Bitmap bitmap) : base(bitmap) { }
 
         /// <summary>Loads the file into a new bitmap (the file is not kept open). Throws if the
-        /// file is missing or is not an image. A name without extension is also tried with the
-        /// usual image extensions.</summary>
+        /// file is missing or is not an image.</summary>
         public void ReadImage(string fileName)
         {
             Bitmap loaded = ImageFile.Read(fileName);
             Dispose();
             Bitmap = loaded;
+        }
+
+        /// <summary>Width and height of the image in pixels.</summary>
+        public void GetImageSize(out int width, out int height)
+        {
+            if (Bitmap == null) throw new InvalidOperationException("The image is not initialized");
+            width = Bitmap.Width;
+            height = Bitmap.Height;
         }
 
         /// <summary>A copy of the image with pixels of its own.</summary>
@@ -87,25 +99,50 @@ namespace HalconDotNet
         {
             ImageFile.Write(image, format, fileName);
         }
+
+        /// <summary>A cross of two bars of length size, centred at (row, column) and turned by
+        /// angle (radians, counter-clockwise).</summary>
+        public static void GenCrossContourXld(out HObject cross, double row, double column, double size, double angle)
+        {
+            float dc = (float)(Math.Cos(angle) * size / 2), dr = (float)(Math.Sin(angle) * size / 2);
+            PointF centre = new PointF((float)column, (float)row);
+            cross = new HObject
+            {
+                Contours = new[]
+                {
+                    new[] { new PointF(centre.X - dc, centre.Y + dr), new PointF(centre.X + dc, centre.Y - dr) },
+                    new[] { new PointF(centre.X - dr, centre.Y - dc), new PointF(centre.X + dr, centre.Y + dc) },
+                }
+            };
+        }
+
+        /// <summary>An arc of the circle at (row, column) from startPhi to endPhi (radians,
+        /// counter-clockwise for "positive", clockwise for "negative"), its points at most
+        /// resolution pixels apart.</summary>
+        public static void GenCircleContourXld(out HObject contCircle, double row, double column, double radius,
+            double startPhi, double endPhi, string pointOrder, double resolution)
+        {
+            double sweep = endPhi - startPhi;
+            if (pointOrder == "negative" && sweep > 0) sweep -= 2 * Math.PI;
+            else if (pointOrder != "negative" && sweep < 0) sweep += 2 * Math.PI;
+            int steps = Math.Max(4, (int)Math.Ceiling(Math.Abs(sweep) * radius / Math.Max(resolution, 0.01)));
+            var points = new PointF[steps + 1];
+            for (int i = 0; i <= steps; i++)
+            {
+                double phi = startPhi + sweep * i / steps;
+                points[i] = new PointF((float)(column + radius * Math.Cos(phi)), (float)(row - radius * Math.Sin(phi)));
+            }
+            contCircle = new HObject { Contours = new[] { points } };
+        }
     }
 
     internal static class ImageFile
     {
-        static readonly string[] ReadExtensions = { ".tif", ".tiff", ".bmp", ".png", ".jpg", ".jpeg", ".gif" };
-
-        public static Bitmap Read(string fileName)
+        public static Bitmap Read(string path)
         {
-            if (fileName == null) throw new ArgumentNullException(nameof(fileName));
-            string path = fileName;
-            if (!File.Exists(path) && !Path.HasExtension(path))
-            {
-                foreach (string ext in ReadExtensions)
-                {
-                    if (File.Exists(path + ext)) { path += ext; break; }
-                }
-            }
+            if (path == null) throw new ArgumentNullException(nameof(path));
             if (!File.Exists(path))
-                throw new FileNotFoundException("Image file not found: " + fileName, fileName);
+                throw new FileNotFoundException("Image file not found: " + path, path);
 
             byte[] data = File.ReadAllBytes(path);
             try
@@ -122,15 +159,13 @@ namespace HalconDotNet
 
         public static void Write(HObject image, string format, string fileName)
         {
-            if (image == null || !image.IsInitialized())
+            if (image == null || image.Bitmap == null)
                 throw new ArgumentException("The image is not initialized.", nameof(image));
             if (fileName == null) throw new ArgumentNullException(nameof(fileName));
 
-            // Format strings may carry options ("jpeg 90", "png best"): only the first word counts.
-            string name = (format ?? "").Trim().Split(' ')[0].ToLowerInvariant();
             ImageFormat imageFormat;
             string ext;
-            switch (name)
+            switch (format)
             {
                 case "bmp": imageFormat = ImageFormat.Bmp; ext = ".bmp"; break;
                 case "jpg":
@@ -162,7 +197,7 @@ namespace HalconDotNet
 
     /// <summary>A text drawn in a window. Row and Column are window pixels (top-left of the
     /// text); Size is the font height in pixels.</summary>
-    public sealed class WindowText
+    internal sealed class WindowText
     {
         public int Row { get; internal set; }
         public int Column { get; internal set; }
@@ -174,7 +209,7 @@ namespace HalconDotNet
     }
 
     /// <summary>An object drawn in a window, in image coordinates.</summary>
-    public sealed class WindowObject
+    internal sealed class WindowObject
     {
         public HObject Object { get; internal set; }
         public Color Color { get; internal set; }
@@ -190,13 +225,13 @@ namespace HalconDotNet
         readonly List<WindowText> texts = new List<WindowText>();
         int width = 640, height = 480;
 
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
         /// <summary>Window size in pixels (set by the control that shows it).</summary>
-        public int Width { get { return width; } }
-        public int Height { get { return height; } }
+        internal int Width { get { return width; } }
+        internal int Height { get { return height; } }
 
-        public void SetWindowExtents(int newWidth, int newHeight)
+        internal void SetWindowExtents(int newWidth, int newHeight)
         {
             if (newWidth <= 0 || newHeight <= 0) return;
             lock (sync) { width = newWidth; height = newHeight; }
@@ -204,15 +239,15 @@ namespace HalconDotNet
         }
 
         /// <summary>The image shown (a copy owned by the window), or null.</summary>
-        public HImage Image { get { lock (sync) return image; } }
+        internal HImage Image { get { lock (sync) return image; } }
 
-        public IReadOnlyList<WindowText> Texts { get { lock (sync) return texts.ToArray(); } }
+        internal IReadOnlyList<WindowText> Texts { get { lock (sync) return texts.ToArray(); } }
 
-        public IReadOnlyList<WindowObject> Objects { get { lock (sync) return objects.ToArray(); } }
+        internal IReadOnlyList<WindowObject> Objects { get { lock (sync) return objects.ToArray(); } }
 
         /// <summary>Shows a copy of the image; clears previous objects and texts. Null or an
         /// uninitialized object only clears.</summary>
-        public void DispImage(HObject newImage)
+        internal void DispImage(HObject newImage)
         {
             HImage copy = Copy(newImage);
             lock (sync)
@@ -223,17 +258,17 @@ namespace HalconDotNet
             OnChanged();
         }
 
-        /// <summary>Draws a copy of the object: an image is drawn as is, any other object as the
-        /// outline of its bounds, both in image coordinates.</summary>
-        public void DispObj(HObject obj, Color color)
+        /// <summary>Draws a copy of the object in image coordinates: an image as is, contours as
+        /// lines in the colour.</summary>
+        internal void DispObj(HObject obj, Color color)
         {
             if (obj == null || !obj.IsInitialized()) return;
-            HObject copy = obj is HImage ? Copy(obj) : new HObject(new Bitmap(obj.Bitmap));
+            HObject copy = obj.Bitmap != null ? Copy(obj) : new HObject { Contours = obj.Contours };
             lock (sync) objects.Add(new WindowObject { Object = copy, Color = color });
             OnChanged();
         }
 
-        public void DispText(int row, int column, Color color, int size, string font, string text)
+        internal void DispText(int row, int column, Color color, int size, string font, string text)
         {
             var t = new WindowText { Row = row, Column = column, Color = color, Size = size, Font = font, Text = text ?? "" };
             lock (sync) texts.Add(t);
@@ -241,7 +276,7 @@ namespace HalconDotNet
         }
 
         /// <summary>Removes the image, objects and texts.</summary>
-        public void ClearWindow()
+        internal void ClearWindow()
         {
             lock (sync) ClearLocked();
             OnChanged();
@@ -249,7 +284,7 @@ namespace HalconDotNet
 
         /// <summary>Draws the window contents into a new bitmap of the given size. Texts are
         /// scaled from window size to the bitmap size.</summary>
-        public Bitmap Render(int renderWidth, int renderHeight)
+        internal Bitmap Render(int renderWidth, int renderHeight)
         {
             var bmp = new Bitmap(Math.Max(1, renderWidth), Math.Max(1, renderHeight), PixelFormat.Format24bppRgb);
             lock (sync)
@@ -276,11 +311,12 @@ namespace HalconDotNet
                     foreach (WindowObject o in objects)
                     {
                         Bitmap b = o.Object.Bitmap;
-                        if (o.Object is HImage)
+                        if (b != null)
                             g.DrawImage(b, 0, 0, b.Width, b.Height);
                         else
                             using (var pen = new Pen(o.Color, 1f / scale))
-                                g.DrawRectangle(pen, 0, 0, b.Width - 1, b.Height - 1);
+                                foreach (PointF[] line in o.Object.Contours)
+                                    g.DrawLines(pen, line);
                     }
                     g.Restore(state);
 
@@ -314,7 +350,7 @@ namespace HalconDotNet
 
         static HImage Copy(HObject obj)
         {
-            if (obj == null || !obj.IsInitialized()) return null;
+            if (obj == null || obj.Bitmap == null) return null;
             return new HImage(new Bitmap(obj.Bitmap));
         }
 
@@ -331,7 +367,7 @@ namespace HalconDotNet
 
         /// <summary>Parses a HALCON-style colour: a name ("red", "green", "yellow", "dim gray",
         /// ...) or "#RRGGBB" / "#RRGGBBAA". Throws on anything else.</summary>
-        public static Color ParseColor(string color)
+        internal static Color ParseColor(string color)
         {
             string s = (color ?? "").Trim();
             if (s.StartsWith("#") && (s.Length == 7 || s.Length == 9))

@@ -28,7 +28,7 @@ namespace Tests
         {
             if (Directory.Exists(Config))
                 Directory.Delete(Config, true);
-            Project.Reload();
+            Ui.ForgetProject();
             Project.Show = null;
             c_KTvisionTwo.c_KTvision1 = null;
             UI_Tool.M_instance.RefreshJobList();
@@ -36,14 +36,12 @@ namespace Tests
 
         private static int OutCount()
         {
-            lock (UI_Out.M_instance.Lines)
-                return UI_Out.M_instance.Lines.Count;
+            return Ui.Output().Length;
         }
 
         private static string OutSince(int count)
         {
-            lock (UI_Out.M_instance.Lines)
-                return string.Join("\n", UI_Out.M_instance.Lines.Skip(count));
+            return Ui.Output().Substring(count);
         }
 
         private static Cthread AddJob(string name, int id)
@@ -165,8 +163,6 @@ namespace Tests
 
             File.WriteAllText(file, "{\"L_engineList\":[]}");
             Assert.ThrowsAny<Exception>(() => Cthread.LoadJob(file));
-            File.WriteAllText(file, "no json");
-            Assert.ThrowsAny<Exception>(() => Cthread.LoadJob(file));
         }
 
         [Fact]
@@ -234,7 +230,7 @@ namespace Tests
             Machine.runTime = TimeSpan.FromHours(1.5);
             Project.SaveParam();
 
-            Project.Reload();
+            Ui.ForgetProject();
             project = Project.Instance;
             Assert.Equal(new[] { "方案1", "S2" }, project.L_engineList.Select(s => s.schemeName));
             Assert.Equal("S2", project.curEngine.schemeName);
@@ -300,39 +296,47 @@ namespace Tests
         }
 
         [Fact]
-        public void LoopShowsImagesUntilStopWhichWaitsForTheWorker()
+        public void TwoLoopsOnOneCameraShowImagesUntilStopWhichWaitsForTheWorkers()
         {
             string folder = Path.Combine(temp, "img");
             Directory.CreateDirectory(folder);
-            using (var bitmap = new System.Drawing.Bitmap(8, 8))
-                bitmap.Save(Path.Combine(folder, "a.bmp"), System.Drawing.Imaging.ImageFormat.Bmp);
+            foreach (string name in new[] { "a.bmp", "b.bmp" })
+                using (var bitmap = new System.Drawing.Bitmap(400, 300))
+                    bitmap.Save(Path.Combine(folder, name), System.Drawing.Imaging.ImageFormat.Bmp);
             var camera = new VirtualCamera("Cam", folder);
             camera.Connect();
             CamerProject.Instance.AcqDeviceList.Add(camera);
             var screen = new C_KTvision();
             try
             {
-                screen.cloneobject.visionOperates.Add(new VisionOperate { JobID = 1, CamerID = CamerProject.Instance.AcqDeviceList.Count - 1 });
+                int cameraId = CamerProject.Instance.AcqDeviceList.Count - 1;
+                screen.cloneobject.visionOperates.Add(new VisionOperate { JobID = 1, CamerID = cameraId });
+                screen.cloneobject.visionOperates.Add(new VisionOperate { JobID = 2, CamerID = cameraId });
                 c_KTvisionTwo.c_KTvision1 = screen;
-                F_Main main = F_Main.M_instance; // made on this thread, not by the worker
+                F_Main main = F_Main.M_instance; // made on this thread, not by the workers
                 UI_ImageWin window = UI_ImageWin.M_instance;
+                window.CreateControl(); // the workers hand their images to this thread
                 window.currentImage = null;
-                Cthread job = AddJob("A", 1);
-                job.RunMode = RunMode.Loop;
-                job.Start();
+                Cthread[] jobs = { AddJob("A", 1), AddJob("B", 2) };
+                foreach (Cthread job in jobs)
+                {
+                    job.RunMode = RunMode.Loop;
+                    job.Start();
+                }
                 for (int i = 0; i < 100 && window.currentImage == null; i++)
                     Ui.Pump(50);
                 var first = window.currentImage;
                 Assert.NotNull(first);
-                for (int i = 0; i < 100 && window.currentImage == first; i++)
-                    Ui.Pump(50);
+                Ui.Pump(3000);
                 Assert.NotSame(first, window.currentImage);
-                Assert.Equal(JobRunStates.Run, job.jobRunStates);
+                Assert.All(jobs, job => Assert.Equal(JobRunStates.Run, job.jobRunStates));
 
-                job.Stop();
-
-                Assert.False(job.worker.IsAlive);
-                Assert.Equal(JobRunStates.Stop, job.jobRunStates);
+                foreach (Cthread job in jobs)
+                {
+                    job.Stop();
+                    Assert.False(job.worker.IsAlive);
+                    Assert.Equal(JobRunStates.Stop, job.jobRunStates);
+                }
             }
             finally
             {

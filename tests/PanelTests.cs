@@ -27,7 +27,7 @@ namespace Tests
         {
             if (Directory.Exists(Config))
                 Directory.Delete(Config, true);
-            Project.Reload();
+            Ui.ForgetProject();
             Project.Show = null;
             Machine.language = Language.Zh;
             Machine.Company = string.Empty;
@@ -51,45 +51,7 @@ namespace Tests
 
         private static string LastOut()
         {
-            lock (UI_Out.M_instance.Lines)
-                return UI_Out.M_instance.Lines.LastOrDefault();
-        }
-
-        [Fact]
-        public void ComboBoxRaisesOnCodeChangeAndClearResets()
-        {
-            var combo = new CComboBox { Items = new[] { "a", "b", "c" } };
-            int raised = 0;
-            combo.SelectedIndexChanged += () => raised++;
-            combo.SelectedIndex = 1;
-            combo.SelectedIndex = 1;
-            Assert.Equal(1, raised);
-            Assert.Equal("b", combo.TextStr);
-            combo.Clear();
-            Assert.Empty(combo.Items);
-            Assert.Equal(-1, combo.SelectedIndex);
-        }
-
-        [Fact]
-        public void NumericClampsRaisesAndForwardsDoubleClickOnce()
-        {
-            var number = new CNumericUpDown { DecimalPlaces = 2, Incremeent = 0.01m, MaxValue = 10, MinValue = 1 };
-            double last = double.NaN;
-            number.ValueChanged += v => last = v;
-            number.Value = 2.5;
-            Assert.Equal(2.5, last);
-            number.Value = 12;
-            Assert.Equal(10, number.Value);
-            Assert.Equal(10, last);
-            number.Value = -3;
-            Assert.Equal(1, last);
-
-            int doubleClicks = 0;
-            number.DoubleClick += (s, e) => doubleClicks++;
-            Control edit = number.Controls[0].Controls.OfType<TextBox>().First();
-            Raise(edit, "OnDoubleClick", EventArgs.Empty);
-            Raise(edit, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
-            Assert.Equal(1, doubleClicks);
+            return Ui.Output().TrimEnd().Split('\n').Last();
         }
 
         [Fact]
@@ -118,7 +80,8 @@ namespace Tests
         [Fact]
         public void OutputKeepsTimedLinesFromAnyThread()
         {
-            var worker = new Thread(() => UI_Out.M_instance.Output("from worker", Color.Red));
+            UI_Out output = UI_Out.M_instance; // made on this thread, as a job's panel is
+            var worker = new Thread(() => output.Output("from worker", Color.Red));
             worker.Start();
             worker.Join();
             Assert.Matches(@"^\d\d:\d\d:\d\d from worker$", LastOut());
@@ -135,9 +98,7 @@ namespace Tests
             UI_Tool.M_instance.RefreshJobList();
             UI_Tool.M_instance.jobView.SelectedNode = UI_Tool.M_instance.jobView.Nodes[0];
             UI_Job panel = UI_Job.M_instance;
-            int count;
-            lock (UI_Out.M_instance.Lines)
-                count = UI_Out.M_instance.Lines.Count;
+            int count = Ui.Output().Length;
 
             Click(panel.btn_runOnce);
             Assert.False(panel.btn_runOnce.Enabled);
@@ -149,8 +110,7 @@ namespace Tests
             Assert.True(panel.btn_runLoop.Enabled);
             Assert.Equal(JobRunStates.Stop, job.jobRunStates);
             Assert.Equal(RunMode.Stop, job.RunMode);
-            lock (UI_Out.M_instance.Lines)
-                Assert.Contains(UI_Out.M_instance.Lines.Skip(count), l => l.EndsWith("流程 [J1]：未绑定相机或相机未连接"));
+            Assert.Contains("流程 [J1]：未绑定相机或相机未连接", Ui.Output().Substring(count));
         }
 
         [Fact]

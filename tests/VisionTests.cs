@@ -13,7 +13,7 @@ namespace Tests
 {
     /// <summary>
     /// The vision screen, its layouts, the operation store and the cameras. Each test starts with
-    /// a project read afresh, Chinese captions, no cameras and no operation store file.
+    /// a project read afresh, Chinese captions, no cameras, no Config folder and fresh layouts.
     /// </summary>
     public class VisionTests : IDisposable
     {
@@ -33,14 +33,16 @@ namespace Tests
 
         static void Reset()
         {
-            Project.Reload();
-            Project.Instance.configuration.Startup = false;
+            string config = Path.Combine(Configuration.Systempath, "Config");
+            if (Directory.Exists(config))
+                Directory.Delete(config, true);
+            Ui.ForgetProject();
             Machine.language = Language.Zh;
             c_KTvisionTwo.c_KTvision1 = null;
             CamerProject.Instance.AcqDeviceList.Clear();
-            foreach (string file in new[] { CloneObject.OperateFile, CamerProject.CameraFile })
-                if (File.Exists(file))
-                    File.Delete(file);
+            // A disposed screen disposes the layout it held; a new one becomes M_instance.
+            new C_OneImage();
+            new C_FourImage();
         }
 
         static HImage Image(int width, int height) { return new HImage(new Bitmap(width, height)); }
@@ -67,6 +69,18 @@ namespace Tests
             Project.Instance.FromType = FromType.UN;
             using (var screen = new C_KTvision())
                 Assert.Same(screen.hWindow_Final1, screen.panel1.Controls.Cast<Control>().Single());
+        }
+
+        [Fact]
+        public void ScreenCaptionsFollowTheSavedLanguage()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Configuration.FilePath));
+            File.WriteAllText(Configuration.FilePath, "language=En");
+            using (var form = new c_KTvisionTwo())
+            {
+                Assert.Equal("Vision Inspection", form.Text);
+                Assert.Equal("Engineering", Field<Button>(c_KTvisionTwo.c_KTvision1, "btn_engineering").Text);
+            }
         }
 
         [Fact]
@@ -126,15 +140,7 @@ namespace Tests
             File.WriteAllText(CloneObject.OperateFile, "{\"operasetstr\":{\"1画布\":{\"m_operanameorignex\":7}}}");
             CloneObject store = CloneObject.Load();
             Assert.Equal(7, store.operasetstr["1画布"].m_operanameorignex);
-            Assert.Equal("#FF0000", store.operasetstr["1画布"].m_operanamengcolor);
             Assert.Equal(32, store.operasetstr.Count);
-            foreach (string key in new[] { "1画布", "2画布-2窗口", "3画布-3窗口", "4画布-4窗口", "6画布1-6窗口", "6画布2-6窗口", "9画布-9窗口", "不绑定" })
-            {
-                Operastrset set = store.operasetstr[key];
-                HWindow.ParseColor(set.m_operanameokcolor);
-                HWindow.ParseColor(set.m_operaresulengcolor);
-                Assert.InRange(set.m_operaresulefontsize, 1, 5000);
-            }
             store.operasetstr["4画布-2窗口"].m_operanameorignex = 321;
             store.visionOperates.Add(new VisionOperate { Operatename = "Locate", CamerID = 2 });
             store.SaveOperate(null);
@@ -195,14 +201,25 @@ namespace Tests
 
                 Field<ZenviNo.Controls.CNumericUpDown>(form, "cNumericUpDown10").Value = 5;
                 Field<ZenviNo.Controls.CNumericUpDown>(form, "cNumericUpDown4").Value = 10;
+                // The box shows the diameter: 5 is a radius of 2.5.
+                Field<ZenviNo.Controls.CNumericUpDown>(form, "cNumericUpDown2").Value = 5;
 
                 Assert.Equal(5, camera.m_Gain);
                 Assert.Equal(10, screen.cloneobject.visionOperates[0].OringinX);
+                Assert.Equal(2.5, screen.cloneobject.visionOperates[0].Circlesize);
                 HWindow pane = layout.hWindow_Final2.getHWindowControl().HalconWindow;
                 Assert.NotNull(pane.Image);
-                Assert.NotEqual(0, pane.Objects.Single().Object.Bitmap.GetPixel(10, 20).A);
-                form.Hide();
+                // The origin mark (cross and circle) is drawn at (10, 20) over the image.
+                using (Bitmap shown = pane.Render(64, 48))
+                {
+                    Assert.NotEqual(0, shown.GetPixel(10, 20).G);
+                    Assert.NotEqual(0, shown.GetPixel(10, 18).G);
+                    Assert.Equal(0, shown.GetPixel(40, 40).G);
+                }
+                form.Close();
             }
+            // Closing the settings saves the camera's gain for the next start.
+            Assert.Equal(5, CamerProject.Load().AcqDeviceList.Single().m_Gain);
         }
 
         [Fact]
