@@ -76,11 +76,12 @@ namespace ZenviNo
                 switch (m.Msg)
                 {
                     // LParam carries the cursor in screen coordinates, X in the low 16 bits and Y
-                    // in the high 16 bits; PointToClient then converts it to form coordinates
-                    // before the edge tests.
+                    // in the high 16 bits, each signed (negative left of or above the primary
+                    // screen); PointToClient then converts it to form coordinates before the edge
+                    // tests.
                     case WM_NCHITTEST:
                         //得到Form的坐标
-                        vPoint = new Point((int)m.LParam & 0xFFFF, (int)m.LParam >> 16 & 0xFFFF);
+                        vPoint = new Point((short)((int)m.LParam & 0xFFFF), (short)((int)m.LParam >> 16 & 0xFFFF));
                         //转为Form空间的坐标，前面的坐标是桌面的
                         vPoint = PointToClient(vPoint);
                         // Corners are tested inside each side test, so a point within 5 pixels of
@@ -506,9 +507,8 @@ namespace ZenviNo
 
         private void 添加工具列表ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The tool panel is shown only if the job panel is hidden or never docked, because the
-            // job panel's state is the one tested.
-            if ((UI_Job.M_instance.DockState == DockState.Hidden) || (UI_Job.M_instance.DockState == DockState.Unknown))
+            // The tool panel is shown only if it is hidden or was never docked.
+            if ((UI_Tool.M_instance.DockState == DockState.Hidden) || (UI_Tool.M_instance.DockState == DockState.Unknown))
                 UI_Tool.M_instance.Show(this.dockPanel1, DockState.DockLeft);
         }
 
@@ -854,13 +854,13 @@ namespace ZenviNo
                 // dictionary keys after each add.
                 Project.Instance.configuration.imageWindowName = UI_ImageWin.D_imageWindow.Keys.ToList();
 
-                // When a job has the same name as the new window, the job of the selected tree
-                // node gets that window as its debug window, and the binding is announced.
+                // When a job has the same name as the new window, that job gets the window as
+                // its debug window, and the binding is announced.
                 for (int i = 0; i < Project.Instance.curEngine.L_jobList.Count; i++)
                 {
                     if (Project.Instance.curEngine.L_jobList[i].jobName == UI_IntputMessage.input)
                     {
-                        Project.Instance.curEngine.FindJobByName(UI_Tool.M_instance.jobView.SelectedNode.Text).debugImageWindow = UI_IntputMessage.input;
+                        Project.Instance.curEngine.L_jobList[i].debugImageWindow = UI_IntputMessage.input;
                         switch (Machine.language)
                         {
                             case Language.En:
@@ -973,9 +973,10 @@ namespace ZenviNo
                     UI_ImageWin imageWin = dockContent as UI_ImageWin;
                     if (imageWin != null)
                     {
-                        // The current image of the active window is written in JPEG format,
-                        // whichever extension the dialog returned.
-                        HOperatorSet.WriteImage(imageWin.currentImage, "jpg", 0, saveFileDialog.FileName);
+                        // The current image of the active window is written in the format of the
+                        // chosen filter entry (FilterIndex counts from 1); "*.*" writes JPEG.
+                        string[] formats = { "bmp", "jpg", "tiff", "png", "jpg" };
+                        HOperatorSet.WriteImage(imageWin.currentImage, formats[saveFileDialog.FilterIndex - 1], 0, saveFileDialog.FileName);
                         UI_Out .M_instance.OutputMsg ("Image saved successfully", System.Drawing.Color.Green);
                     }
                     else
@@ -1059,9 +1060,11 @@ namespace ZenviNo
                     if (imageWin != null)
                     {
                         // DumpWindowImage captures what the HALCON window shows, overlays
-                        // included, and writes it as BMP.
+                        // included, and writes it in the format of the chosen filter entry;
+                        // "*.*" writes BMP.
+                        string[] formats = { "bmp", "jpg", "tiff", "png", "bmp" };
                         image.DumpWindowImage(imageWin.hwc_imageWindow.getHWindowControl().HalconWindow);
-                        image.WriteImage("bmp", 0, saveFileDialog.FileName);
+                        image.WriteImage(formats[saveFileDialog.FilterIndex - 1], 0, saveFileDialog.FileName);
                         UI_Out .M_instance.OutputMsg ("Image saved successfully", System.Drawing.Color.Black);
                     }
                     else
@@ -1158,8 +1161,8 @@ namespace ZenviNo
                 int Width = Screen.PrimaryScreen.Bounds.Width;
                 int Height = Screen.PrimaryScreen.Bounds.Height;
                 Image img = new Bitmap(Width, Height);
-                Graphics g = Graphics.FromImage(img);
-                g.CopyFromScreen(new Point(0, 0), new Point(0, 0), new Size(Width, Height));//整个输出区域复制为大小
+                using (Graphics g = Graphics.FromImage(img))
+                    g.CopyFromScreen(new Point(0, 0), new Point(0, 0), new Size(Width, Height));//整个输出区域复制为大小
                 string path = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                 if (!Directory.Exists(path))
                 {
@@ -1183,6 +1186,7 @@ namespace ZenviNo
                 // from 1): jpg, tif, png or bmp.
                 ImageFormat[] formats = { ImageFormat.Jpeg, ImageFormat.Tiff, ImageFormat.Png, ImageFormat.Bmp };
                 if (saveFileDialog.ShowDialog() == DialogResult.OK) img.Save(saveFileDialog.FileName, formats[saveFileDialog.FilterIndex - 1]);
+                img.Dispose();
             }
             catch (System.Exception ex)
             {

@@ -379,6 +379,7 @@ namespace ZenviNo
                             {
                                 if (z.GetType().ToString() == "ChoiceTech.Halcon.Control.HWindow_Final" && z.Tag.ToString() == jobnames)
                                 {
+                                    ((HWindow_Final)z).ClearWindow();
                                     ((HWindow_Final)z).HobjectToHimage(img);
                                 }
 

@@ -895,7 +895,7 @@ namespace ZenviNo
                                     {
                                         if (item.GetType().ToString() == "ZenviNo.C_ThreeImage")
                                         {
-                                            foreach (Control item1 in C_ThreeImage.M_instance.tableLayoutPanel2.Controls)
+                                            foreach (Control item1 in C_ThreeImage.M_instance.tableLayoutPanel1.Controls)
                                             {
                                                 if (item1.GetType().ToString() == "ChoiceTech.Halcon.Control.HWindow_Final")
                                                 {
@@ -913,7 +913,7 @@ namespace ZenviNo
                                     {
                                         if (item.GetType().ToString() == "ZenviNo.C_ThreeImage")
                                         {
-                                            foreach (Control item1 in C_ThreeImage.M_instance.tableLayoutPanel1.Controls)
+                                            foreach (Control item1 in C_ThreeImage.M_instance.tableLayoutPanel2.Controls)
                                             {
                                                 if (item1.GetType().ToString() == "ChoiceTech.Halcon.Control.HWindow_Final")
                                                 {

@@ -430,8 +430,10 @@ namespace ZenviNo
                     }
                     Log.SaveLog(m_AcqDevice.m_CamName + "相机增益", m_AcqDevice.m_Gain.ToString(), value.ToString());
                     m_AcqDevice.SetGain(value);
+                    visionOperate.m_Gain = value;
 
-                    // The gain is always sent to the camera. A new image is taken only when
+                    // The gain is always sent to the camera and stored on the step, so the new
+                    // value is saved with the step. A new image is taken only when
                     // displayImageMode is false.
                     if (C_KTvision.displayImageMode == false)
                     {

@@ -218,8 +218,9 @@ namespace Tests
                 }
                 form.Close();
             }
-            // Closing the settings saves the camera's gain for the next start.
+            // Closing the settings saves the gain, with the camera and with the step.
             Assert.Equal(5, CamerProject.Load().AcqDeviceList.Single().m_Gain);
+            Assert.Equal(5, CloneObject.Load().visionOperates[0].m_Gain);
         }
 
         [Fact]
