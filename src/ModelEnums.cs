@@ -3,7 +3,7 @@ namespace ZenviNo
     /// <summary>
     /// Image layout of the vision screen. This version's names come first; the other names are
     /// the same layouts as other versions of MainUIOperate call them (Sixo/Sixt in UI_Fontset,
-    /// the *Grid names in MainUIOperate.3.cs, the camera/ROI names in MainUIOperate.2.cs).
+    /// the *Grid names in MainUIOperate.ResultText.cs, the camera/ROI names in MainUIOperate.DrawObject.cs).
     /// </summary>
     public enum FromType
     {
