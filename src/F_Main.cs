@@ -295,23 +295,23 @@ namespace ZenviNo
                 // hand: image in the document area, output at the bottom, tools on the left, jobs
                 // on the right.
                 if (stream2.Length > 0)
-                    this.dockPanel1.LoadFromXml((Stream)stream2, this.deserializeDockContent);
+                    this.dockPanel1.LoadFromXml(stream2, this.deserializeDockContent);
                 else
                 {
-                    UI_ImageWin.M_instance.Show((DockPanel)this.dockPanel1, DockState.Document);
-                    UI_Out.M_instance.Show((DockPanel)this.dockPanel1, DockState.DockBottom);
-                    UI_Tool.M_instance.Show((DockPanel)this.dockPanel1, DockState.DockLeft);
-                    UI_Job.M_instance.Show((DockPanel)this.dockPanel1, DockState.DockRight);
+                    UI_ImageWin.M_instance.Show(this.dockPanel1, DockState.Document);
+                    UI_Out.M_instance.Show(this.dockPanel1, DockState.DockBottom);
+                    UI_Tool.M_instance.Show(this.dockPanel1, DockState.DockLeft);
+                    UI_Job.M_instance.Show(this.dockPanel1, DockState.DockRight);
                 }
             }
             catch
             {
                 // A layout that fails to parse falls back to the same hand-made arrangement as an
                 // empty one.
-                UI_ImageWin.M_instance.Show((DockPanel)this.dockPanel1, DockState.Document);
-                UI_Out.M_instance.Show((DockPanel)this.dockPanel1, DockState.DockBottom);
-                UI_Tool.M_instance.Show((DockPanel)this.dockPanel1, DockState.DockLeft);
-                UI_Job.M_instance.Show((DockPanel)this.dockPanel1, DockState.DockRight);
+                UI_ImageWin.M_instance.Show(this.dockPanel1, DockState.Document);
+                UI_Out.M_instance.Show(this.dockPanel1, DockState.DockBottom);
+                UI_Tool.M_instance.Show(this.dockPanel1, DockState.DockLeft);
+                UI_Job.M_instance.Show(this.dockPanel1, DockState.DockRight);
             }
 
         }              
@@ -331,7 +331,7 @@ namespace ZenviNo
                         toolStripLabel2.Text = "Current Scenario：" + Project.Instance.curEngine.schemeName;
                         // The version shown is the last-write time of the main assembly file next
                         // to the executable. If the file is missing, the label is blanked.
-                        file_map = string.Format(System.Windows.Forms.Application.StartupPath + "\\Garretor.ZalveTor.dll", new object[0]);
+                        file_map = System.Windows.Forms.Application.StartupPath + "\\Garretor.ZalveTor.dll";
                         if (System.IO.File.Exists(file_map))
                         {
                             System.IO.FileInfo fileinfo = new System.IO.FileInfo(file_map);
@@ -355,7 +355,7 @@ namespace ZenviNo
                         // whichever language is active.
                         ChangeEn();
                         toolStripLabel2.Text = "当前方案：" + Project.Instance.curEngine.schemeName;
-                        file_map = string.Format(System.Windows.Forms.Application.StartupPath + "\\Garretor.ZalveTor.dll", new object[0]);
+                        file_map = System.Windows.Forms.Application.StartupPath + "\\Garretor.ZalveTor.dll";
                         if (System.IO.File.Exists(file_map))
                         {
                             System.IO.FileInfo fileinfo = new System.IO.FileInfo(file_map);

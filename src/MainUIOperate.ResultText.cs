@@ -433,7 +433,7 @@ namespace ZenviNo
             {
                 if (resulestr == "NG")
                 {
-                    ((HWindow_Final)con3).Dispstr((int)Convert.ToDouble(2), (int)Convert.ToDouble(2), "red", con3.Width / 15, "仿宋", resulestr);
+                    ((HWindow_Final)con3).Dispstr(2, 2, "red", con3.Width / 15, "仿宋", resulestr);
                     if (c_KTvision1.cloneobject.visionOperates[operaid].Showname)
                     {
                         ((HWindow_Final)con3).Dispstr(2, con3.Width - (con3.Width / 12) * operaname_lg, "red", con3.Width / 15, "仿宋", operaname_str);
@@ -442,7 +442,7 @@ namespace ZenviNo
                 }
                 else if (resulestr == "OK")
                 {
-                    ((HWindow_Final)con3).Dispstr((int)Convert.ToDouble(2), (int)Convert.ToDouble(2), "green", con3.Width / 15, "仿宋", resulestr);
+                    ((HWindow_Final)con3).Dispstr(2, 2, "green", con3.Width / 15, "仿宋", resulestr);
                     if (c_KTvision1.cloneobject.visionOperates[operaid].Showname)
                     {
                         ((HWindow_Final)con3).Dispstr(2, con3.Width - (con3.Width / 12) * operaname_lg, "green", con3.Width / 15, "仿宋", operaname_str);
@@ -451,7 +451,7 @@ namespace ZenviNo
                 }
                 else
                 {
-                    ((HWindow_Final)con3).Dispstr((int)Convert.ToDouble(2), (int)Convert.ToDouble(2), "yellow", con3.Width / 15, "仿宋", resulestr);
+                    ((HWindow_Final)con3).Dispstr(2, 2, "yellow", con3.Width / 15, "仿宋", resulestr);
                     if (c_KTvision1.cloneobject.visionOperates[operaid].Showname)
                     {
                         ((HWindow_Final)con3).Dispstr(2, con3.Width - (con3.Width / 12) * operaname_lg, "yellow", con3.Width / 15, "仿宋", operaname_str);

@@ -635,7 +635,7 @@ namespace ZenviNo
                         case 7:
                             // In unbound mode the size comes straight from
                             // KTvision.hWindow_Final1.
-                            cNumericUpDown5.Value =(KTvision.hWindow_Final1).Width / 15;
+                            cNumericUpDown5.Value = KTvision.hWindow_Final1.Width / 15;
                             break;
                     }
                 }
@@ -836,7 +836,7 @@ namespace ZenviNo
                             }
                             break;
                         case 7:
-                            cNumericUpDown6.Value = (KTvision.hWindow_Final1).Width / 15;
+                            cNumericUpDown6.Value = KTvision.hWindow_Final1.Width / 15;
                             break;
                     }
                 }
@@ -1033,7 +1033,7 @@ namespace ZenviNo
                             }
                             break;
                         case 7:
-                            cNumericUpDown6.Value = (KTvision.hWindow_Final1).Width / 15;
+                            cNumericUpDown6.Value = KTvision.hWindow_Final1.Width / 15;
                             break;
                     }
                 }
@@ -1793,7 +1793,7 @@ namespace ZenviNo
                 case 7:
                     Selectoperafont = KTvision.cloneobject.operasetstr["不绑定"];
                     // In unbound mode the size shown is that of KTvision.hWindow_Final1.
-                    label15.Text = (KTvision.hWindow_Final1).Width.ToString() + "*" + (KTvision.hWindow_Final1).Height.ToString();
+                    label15.Text = KTvision.hWindow_Final1.Width.ToString() + "*" + KTvision.hWindow_Final1.Height.ToString();
                     break;
                 default:
                     break;
