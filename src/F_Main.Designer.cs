@@ -20,10 +20,11 @@ namespace ZenviNo
             }
             base.Dispose(disposing);
         }
-        #region Windows  创建的代码
+        #region Windows 窗体设计器生成的代码
 
         /// <summary>
-        ///initial值设定器 - 不会做source代码toedit，designer中可upstatecode
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
         /// </summary>
         private void InitializeComponent()
         {

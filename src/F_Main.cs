@@ -256,7 +256,7 @@ namespace ZenviNo
         {
             Mainclose();
         }
-        // 窗口 布局 loadingevent
+        // 窗口布局加载事件
         private IDockContent GetContentFromPersistString(string persistString)
         {
             try

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 namespace ZenviNo
 {
+    /// <summary>
+    /// Dialog for the text placement, font sizes and colours of one entry in
+    /// KTvision.cloneobject.operasetstr. Keys have the form "&lt;layout&gt;-&lt;n&gt;窗口",
+    /// except "1画布" and "不绑定", which have no window part.
+    /// </summary>
     public partial class UI_Fontset : UI_Base
     {
-        /// <summary>
-        /// Dialog for the text placement, font sizes and colours of one entry in
-        /// KTvision.cloneobject.operasetstr. Keys have the form "&lt;layout&gt;-&lt;n&gt;窗口",
-        /// except "1画布" and "不绑定", which have no window part.
-        /// </summary>
         private C_KTvision KTvision;
         /// <summary>
         /// This is the entry currently shown and edited. It is null until UI_Fontset_Load or
