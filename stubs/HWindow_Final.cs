@@ -1,6 +1,5 @@
 // Stand-in for ChoiceTech's HALCON image window control (ChoiceTech.Halcon.Control.HWindow_Final):
 // only the members this program calls, drawn through the HalconDotNet stand-in in this library.
-using System.Drawing;
 using System.Windows.Forms;
 using HalconDotNet;
 
@@ -9,7 +8,6 @@ namespace ChoiceTech.Halcon.Control
     public enum IsVision
     {
         YES,
-        NO,
         Single
     }
 
@@ -64,8 +62,8 @@ namespace ChoiceTech.Halcon.Control
             hWindowControl.HalconWindow.ClearWindow();
         }
 
-        /// <summary>Draws obj over the image in image coordinates: an HImage as itself, any other
-        /// object as the outline of its bounds in the colour (a name or "#RRGGBB"). Null is ignored.</summary>
+        /// <summary>Draws obj over the image in image coordinates: an HImage as itself, XLD contours
+        /// as their lines in the colour (a name or "#RRGGBB"). Null or an uninitialized object is ignored.</summary>
         public void DispObj(HObject obj, string color)
         {
             if (obj == null) return;
